@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using Com.Lorvotra.LorvoTra;
+using Com.Lorvotra;
 
 using Android.App;
 using Android.Content;

@@ -1,0 +1,150 @@
+// Stand-in for the SDK's Java class com.melnovia.android.MelnoVia (see README.md): the older facade. Until the SDK
+// is started, the entry points that need it throw MelnoViaException.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using com.melnovia.android.@internal;
+using com.melnovia.android.@internal.attribute;
+using com.melnovia.android.@internal.badge;
+using com.melnovia.android.@internal.@object;
+
+namespace com.melnovia.android
+{
+    public class MelnoVia
+    {
+        public static void init (Context context) => init (context, Configuration.loadGcmSenderIdFromManifest (context));
+
+        public static void init (Context context, string gcmSenderId) => Hub.init (context, gcmSenderId);
+
+        public static void initIfNecessary (Context context)
+        {
+            if (!isInitialized ())
+                init (context);
+        }
+
+        public static bool isInitialized () => Hub.isInit ();
+
+        internal static void requireInit ()
+        {
+            if (!Hub.isInit ())
+                throw MelnoViaException.newNotInitializedInstance ();
+        }
+
+        public static Context getContext () => Hub.getContext ();
+
+        public static string getCurrentIdentifier ()
+        {
+            requireInit ();
+            return Configuration.getUserId ();
+        }
+
+        public static void setCurrentIdentifier (string identifier)
+        {
+            requireInit ();
+            Configuration.saveUserId (identifier);
+        }
+
+        public static void unsetCurrentIdentifier () => setCurrentIdentifier (null);
+
+        public static string getDeviceId ()
+        {
+            requireInit ();
+            return Configuration.getDeviceId ();
+        }
+
+        public static string getGcmSenderId ()
+        {
+            requireInit ();
+            return Configuration.getGcmSenderId ();
+        }
+
+        public static string getGcmToken () => Configuration.getDeviceToken ();
+
+        public static void setGcmToken (string token) => Configuration.setDeviceToken (token);
+
+        [Obsolete ("deprecated")]
+        public static void registerGcm () => Configuration.setGcmRegistrationEnabled (true);
+
+        public static void setVerbose (bool verbose) => Hub.getLogManager ().setVerbose (verbose);
+
+        public static AttributeManager getAttributeManager ()
+        {
+            requireInit ();
+            return Hub.getAttributeManager ();
+        }
+
+        public static BadgeManager getBadgeManager ()
+        {
+            requireInit ();
+            return Hub.getBadgeManager ();
+        }
+
+        public static bool getCollectLogsAuthorization () => Configuration.getCollectLogsAuthorization ();
+        public static void setCollectLogsAuthorization (bool value) => Configuration.setCollectLogsAuthorization (value);
+        public static bool getCollectLocationLogsAuthorization () => Configuration.getCollectLocationLogsAuthorization ();
+        public static void setCollectLocationLogsAuthorization (bool value) => Configuration.setCollectLocationLogsAuthorization (value);
+        public static bool canCollectLogs () => Configuration.canCollectLogs ();
+        public static bool canCollectLocationLogs () => Configuration.canCollectLocationLogs ();
+        public static bool getPushAuthorization () => Configuration.getPushAuthorization ();
+        public static void setPushAuthorization (bool value) => Configuration.setPushAuthorization (value);
+
+        public static void setMaximumBackgroundTimeWithinSession (int seconds)
+        {
+            requireInit ();
+            Configuration.setMaximumBackgroundTimeWithinSession (seconds);
+        }
+
+        public static void pauseCampaignDisplay ()
+        {
+            requireInit ();
+            Configuration.setPauseCampaignDisplay (true);
+        }
+
+        public static void resumeCampaignDisplay ()
+        {
+            requireInit ();
+            Configuration.setPauseCampaignDisplay (false);
+        }
+
+        public static void setMessageHandler (MessageHandler handler) => Hub.setMessageHandler (handler);
+
+        public static void logEvent (string section) => log (section, null, false);
+        public static void logEvent (string section, string customParams) => log (section, customParams, false);
+        public static void logEvent (string section, IDictionary customParams) => log (section, Details (customParams), false);
+        public static void logError (string message) => log (message, null, true);
+        public static void logError (string message, string customParams) => log (message, customParams, true);
+        public static void logError (string message, IDictionary customParams) => log (message, Details (customParams), true);
+
+        static void log (string name, string value, bool error)
+        {
+            requireInit ();
+            Hub.getLogManager ().log (new Log (name, value, error));
+        }
+
+        // Details are kept as their JSON text, as the SDK sends them.
+        static string Details (IDictionary details) =>
+            details == null ? null : new System.Text.Json.Nodes.JsonObject (details.Cast<DictionaryEntry> ().Select (e =>
+                new KeyValuePair<string, System.Text.Json.Nodes.JsonNode> (e.Key.ToString (), System.Text.Json.Nodes.JsonValue.Create (e.Value?.ToString ())))).ToJsonString ();
+    }
+
+    // Thrown when the SDK has not been initialized yet.
+    public class MelnoViaException : Exception
+    {
+        public MelnoViaException (string message) : base (message) { }
+
+        public static MelnoViaException newNotInitializedInstance () =>
+            new MelnoViaException ("MelnoVia is not initialized: call MelnoVia.init(context) first");
+    }
+
+    // The app's handler of pressed pushes and in-app messages and of the notifications being built.
+    public interface MessageHandler
+    {
+        void onInAppMessageClicked (Context context, string source, IDictionary urlParams);
+        void onPushMessageClicked (Context context, string source, IDictionary urlParams);
+        void onPushMessageClicked (Context context, IDictionary urlParams);
+        void onPushMessageNotificationBuilding (Context context, Android.Support.V4.App.NotificationCompat.Builder builder, com.lorvotra.LorvoTra.Message message);
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for the SDK's com.melnovia.android.internal.object.Session (see README.md): a session of the app's use.
+namespace com.melnovia.android.@internal.@object
+{
+    public class Session
+    {
+        long dbId;
+        string sessionId;
+        string userId;
+        bool closed;
+
+        public Session (string userId) { this.userId = userId; }
+
+        public long getDbId () => dbId;
+        public void setDbId (long id) => dbId = id;
+        public string getSessionId () => sessionId;
+        public void setSessionId (string id) => sessionId = id;
+        public string getUserId () => userId;
+        public void setUserId (string id) => userId = id;
+        public bool isClosed () => closed;
+        public void setClosed (bool value) => closed = value;
+    }
+}

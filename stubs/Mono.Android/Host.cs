@@ -1,0 +1,154 @@
+// Stand-in for the Android and Java host classes of Xamarin.Android's Mono.Android that the binding names.
+// They have no Java side of their own: each is its own Java object (see Jvm.cs). What the SDK would show on a
+// device (dialogs, notifications, the launcher badge...) is recorded on the Context, where an app or a test reads it.
+using System;
+using System.Collections.Generic;
+using System.Text.Json.Nodes;
+using Android.Runtime;
+
+namespace Android.Content
+{
+    [Register ("android/content/Context", DoNotGenerateAcw = true)]
+    public class Context : Java.Lang.Object
+    {
+        // The <meta-data> of the app's manifest.
+        public IDictionary<string, string> MetaData { get; } = new Dictionary<string, string> ();
+
+        public string PackageName { get; set; } = "com.example.app";
+
+        // Settings.Secure.ANDROID_ID of the stand-in device.
+        public string AndroidId { get; } = Guid.NewGuid ().ToString ("N").Substring (0, 16);
+
+        // The count the launcher shows on the app's icon.
+        public int LauncherBadge { get; set; }
+    }
+
+    [Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
+    public class BroadcastReceiver : Java.Lang.Object
+    {
+    }
+
+    [Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
+    public sealed class ComponentName : Java.Lang.Object
+    {
+        public ComponentName (string pkg, string cls)
+        {
+            PackageName = pkg;
+            ClassName = cls;
+        }
+
+        public string PackageName { get; }
+
+        public string ClassName { get; }
+    }
+}
+
+namespace Android.App
+{
+    [Register ("android/app/Activity", DoNotGenerateAcw = true)]
+    public class Activity : Android.Content.Context
+    {
+    }
+
+    [Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
+    public sealed class PendingIntent : Java.Lang.Object
+    {
+    }
+}
+
+namespace Android.OS
+{
+    public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+
+    [Register ("android/os/Parcelable", "", "")]
+    public interface IParcelable : IJavaObject
+    {
+        int DescribeContents ();
+        void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
+    }
+
+    [Register ("android/os/Parcelable$Creator", "", "")]
+    public interface IParcelableCreator : IJavaObject
+    {
+    }
+
+    [Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+    public sealed class Parcel : Java.Lang.Object
+    {
+    }
+}
+
+namespace Android.Locations
+{
+    [Register ("android/location/Location", DoNotGenerateAcw = true)]
+    public class Location : Java.Lang.Object
+    {
+    }
+}
+
+namespace Android.Views.Animations
+{
+    [Register ("android/view/animation/Animation", DoNotGenerateAcw = true)]
+    public class Animation : Java.Lang.Object
+    {
+    }
+}
+
+namespace Android.Support.V4.App
+{
+    public static class NotificationCompat
+    {
+        [Register ("android/support/v4/app/NotificationCompat$Builder", DoNotGenerateAcw = true)]
+        public class Builder : Java.Lang.Object
+        {
+        }
+    }
+}
+
+namespace Java.Util
+{
+    [Register ("java/util/Date", DoNotGenerateAcw = true)]
+    public class Date : Java.Lang.Object
+    {
+        public Date (long milliseconds) { Time = milliseconds; }
+
+        public long Time { get; set; }
+    }
+}
+
+namespace Java.Net
+{
+    [Register ("java/net/URL", DoNotGenerateAcw = true)]
+    public class URL : Java.Lang.Object
+    {
+        readonly string spec;
+
+        public URL (string spec) { this.spec = spec; }
+
+        public override string ToString () => spec;
+    }
+}
+
+namespace Org.Json
+{
+    [Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
+    public class JSONObject : Java.Lang.Object
+    {
+        public JSONObject (string json) : base (Jvm.Ref (JsonNode.Parse (json).AsObject ()), JniHandleOwnership.TransferLocalRef) { }
+
+        internal JSONObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+    }
+
+    [Register ("org/json/JSONArray", DoNotGenerateAcw = true)]
+    public class JSONArray : Java.Lang.Object
+    {
+        public JSONArray (string json) : base (Jvm.Ref (JsonNode.Parse (json).AsArray ()), JniHandleOwnership.TransferLocalRef) { }
+
+        internal JSONArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+    }
+}
+
+// Namespaces that the binding's files name in using lines.
+namespace Java.IO { static class Namespace { } }
+namespace Java.Util.Concurrent { static class Namespace { } }
+namespace Java.Interop { static class Namespace { } }
