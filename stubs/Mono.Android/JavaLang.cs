@@ -50,7 +50,7 @@ namespace Java.Lang
 
         public override int GetHashCode () => OwnJava ? RuntimeHelpers.GetHashCode (this) : Java.GetHashCode ();
 
-        public override string ToString () => OwnJava ? base.ToString () : Java.ToString ();
+        public override string ToString () => OwnJava ? base.ToString () : Jvm.JavaString (Java);
     }
 
     [Register ("java/lang/Enum", DoNotGenerateAcw = true)]

@@ -266,8 +266,12 @@ namespace Android.Runtime
         {
             if (value != null && typeof (IJavaObject).IsAssignableFrom (t))
                 return PeerOf (value, t);
-            return t == typeof (string) ? value?.ToString () : value;
+            return t == typeof (string) && value != null ? JavaString (value) : value;
         }
+
+        // toString() as Java writes it: true/false, numbers without the culture's separators.
+        public static string JavaString (object value) =>
+            value is bool b ? (b ? "true" : "false") : value is IFormattable f ? f.ToString (null, System.Globalization.CultureInfo.InvariantCulture) : value.ToString ();
 
         // Peers
 

@@ -2,8 +2,6 @@
 // is started, the entry points that need it throw MelnoViaException.
 using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.Linq;
 using Android.App;
 using Android.Content;
 using com.melnovia.android.@internal;
@@ -125,9 +123,15 @@ namespace com.melnovia.android
         }
 
         // Details are kept as their JSON text, as the SDK sends them.
-        static string Details (IDictionary details) =>
-            details == null ? null : new System.Text.Json.Nodes.JsonObject (details.Cast<DictionaryEntry> ().Select (e =>
-                new KeyValuePair<string, System.Text.Json.Nodes.JsonNode> (e.Key.ToString (), System.Text.Json.Nodes.JsonValue.Create (e.Value?.ToString ())))).ToJsonString ();
+        static string Details (IDictionary details)
+        {
+            if (details == null)
+                return null;
+            var json = new System.Text.Json.Nodes.JsonObject ();
+            foreach (DictionaryEntry e in details)
+                json [e.Key.ToString ()] = e.Value?.ToString ();
+            return json.ToJsonString ();
+        }
     }
 
     // Thrown when the SDK has not been initialized yet.
