@@ -1,5 +1,8 @@
 // The library's short example: a console program playing the app on the stand-in Android host.
 using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Support.V4.App;
 using System.Linq;
 using Android.App;
 using LorvoTra = CalriTix.LorvoTra;
@@ -41,3 +44,31 @@ LorvoTra.Badge.updateBy (new Java.Lang.Integer (1));
 Console.WriteLine ($"Badge: {LorvoTra.Badge.get ()}, launcher shows {activity.LauncherBadge}");
 
 Console.WriteLine ($"Tags from SDKs: {LorvoTra.FetchTagsFromSDKs (new [] { "any" }).Count ()}, last push params: {LorvoTra.GetLastPushCampaignParams ().Count}");
+
+Com.Melnovia.Android.MelnoVia.SetMessageHandler (new AppMessageHandler ());
+const string push = @"{ ""aps"": { ""title"": ""Welcome back"", ""alert"": ""Your basket is waiting"", ""badge_delta"": 1 },
+    ""FA"": { ""i"": ""push-42"", ""u"": ""https://shop.example/basket"" }, ""other"": { ""basket"": ""3 items"" } }";
+Console.WriteLine ($"Is the SDK's push: {Com.Melnovia.Android.MelnoVia.IsLorvoTraPush (push)}");
+Com.Melnovia.Android.MelnoVia.OnPushReceived (activity, push);
+var notification = activity.Notifications [activity.Notifications.Count - 1];
+Console.WriteLine ($"Notification: {notification.ContentTitle} / {notification.ContentText}; badge now {LorvoTra.Badge.get ()}");
+Console.WriteLine ($"Kept in the push inbox: {LorvoTra.Push.Get ("push-42") != null}");
+notification.ContentIntent.Send ();
+LorvoTra.Push.MarkAsRead (new [] { "push-42" });
+LorvoTra.Push.Delete (new [] { "push-42" });
+Console.WriteLine ($"After delete, kept: {LorvoTra.Push.Get ("push-42") != null}");
+
+class AppMessageHandler : Java.Lang.Object, Com.Melnovia.Android.IMessageHandler
+{
+    public void OnInAppMessageClicked (Context context, string source, IDictionary<string, string> urlParams) =>
+        Console.WriteLine ($"App: in-app message pressed, {source} {string.Join (",", urlParams)}");
+
+    public void OnPushMessageClicked (Context context, string source, IDictionary<string, string> urlParams) =>
+        Console.WriteLine ($"App: push pressed, opening {source} with {string.Join (",", urlParams)}");
+
+    public void OnPushMessageClicked (Context context, IDictionary<string, string> urlParams) =>
+        Console.WriteLine ($"App: push pressed with {string.Join (",", urlParams)}");
+
+    public void OnPushMessageNotificationBuilding (Context context, NotificationCompat.Builder builder, Com.Lorvotra.LorvoTra.IMessage message) =>
+        builder.SetContentText (builder.ContentText + " (tap to open)");
+}

@@ -21,6 +21,9 @@ namespace Android.Content
 
         // The count the launcher shows on the app's icon.
         public int LauncherBadge { get; set; }
+
+        // The notifications posted, oldest first.
+        public IList<Android.Support.V4.App.NotificationCompat.Builder> Notifications { get; } = new List<Android.Support.V4.App.NotificationCompat.Builder> ();
     }
 
     [Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
@@ -53,6 +56,12 @@ namespace Android.App
     [Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
     public sealed class PendingIntent : Java.Lang.Object
     {
+        readonly Action start;
+
+        // What the intent starts when it is sent (an activity or a receiver of the app or of the SDK).
+        public PendingIntent (Action start) { this.start = start; }
+
+        public void Send () => start ();
     }
 }
 
@@ -101,6 +110,31 @@ namespace Android.Support.V4.App
         [Register ("android/support/v4/app/NotificationCompat$Builder", DoNotGenerateAcw = true)]
         public class Builder : Java.Lang.Object
         {
+            public Builder (Android.Content.Context context) { }
+
+            public string ContentTitle { get; private set; }
+
+            public string ContentText { get; private set; }
+
+            public Android.App.PendingIntent ContentIntent { get; private set; }
+
+            public Builder SetContentTitle (string title)
+            {
+                ContentTitle = title;
+                return this;
+            }
+
+            public Builder SetContentText (string text)
+            {
+                ContentText = text;
+                return this;
+            }
+
+            public Builder SetContentIntent (Android.App.PendingIntent intent)
+            {
+                ContentIntent = intent;
+                return this;
+            }
         }
     }
 }

@@ -5,7 +5,7 @@ namespace Com.Melnovia.Android.Internal.Inbox {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.melnovia.android.internal.inbox']/class[@name='FollowMessage']"
 	[global::Android.Runtime.Register ("com/melnovia/android/internal/inbox/FollowMessage", DoNotGenerateAcw=true)]
-	public partial class FollowMessage : global::Java.Lang.Object {
+	public partial class FollowMessage : global::Java.Lang.Object, global::Com.Lorvotra.LorvoTra.IMessage {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

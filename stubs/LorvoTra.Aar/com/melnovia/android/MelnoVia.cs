@@ -2,12 +2,16 @@
 // is started, the entry points that need it throw MelnoViaException.
 using System;
 using System.Collections;
+using System.Text.Json.Nodes;
 using Android.App;
 using Android.Content;
+using Android.Support.V4.App;
 using com.melnovia.android.@internal;
 using com.melnovia.android.@internal.attribute;
 using com.melnovia.android.@internal.badge;
+using com.melnovia.android.@internal.inbox;
 using com.melnovia.android.@internal.@object;
+using com.melnovia.android.@internal.storage;
 
 namespace com.melnovia.android
 {
@@ -108,6 +112,44 @@ namespace com.melnovia.android
         }
 
         public static void setMessageHandler (MessageHandler handler) => Hub.setMessageHandler (handler);
+
+        public static bool isLorvoTraPush (string message) => PushData.isSdkPayload (message);
+
+        public static bool isLorvoTraPushData (string data) => PushData.isSdkData (data);
+
+        public static void onPushReceived (Context context, string data) => onPushReceived (context, data, null);
+
+        // A push of the SDK is kept in the push inbox and its badge delta applied; unless it is silent or push is
+        // off, its notification is posted, built with the app's message handler. Any other payload is left alone.
+        public static void onPushReceived (Context context, string data, string customParams)
+        {
+            requireInit ();
+            if (!isLorvoTraPushData (data))
+                return;
+            var push = PushData.parse (JsonNode.Parse (data).AsObject ());
+            if (customParams != null)
+                push.setCustomParams (JsonNode.Parse (customParams) as JsonObject);
+            var message = push.createFollowMessage ();
+            if (Configuration.shouldSaveMessagePush ())
+                Database.getInstance ().save (message, FollowMessage.TYPE_PUSH);
+            if (push.hasBadgeDelta ())
+                Hub.getBadgeManager ().updateBy (push.getBadgeDelta ());
+            if (push.isSilent () || !Configuration.getPushAuthorization ())
+                return;
+            var builder = new NotificationCompat.Builder (context).SetContentTitle (push.getTitle ()).SetContentText (push.getMessage ())
+                .SetContentIntent (new PendingIntent (() => onPushClicked (context, push)));
+            Hub.getMessageHandler ()?.onPushMessageNotificationBuilding (context, builder, message);
+            context.Notifications.Add (builder);
+        }
+
+        static void onPushClicked (Context context, PushData push)
+        {
+            var handler = Hub.getMessageHandler ();
+            if (handler != null && push.hasUrl ())
+                handler.onPushMessageClicked (context, push.getUrl (), push.getCustomParams ());
+            else
+                handler?.onPushMessageClicked (context, push.getCustomParams ());
+        }
 
         public static void logEvent (string section) => log (section, null, false);
         public static void logEvent (string section, string customParams) => log (section, customParams, false);
