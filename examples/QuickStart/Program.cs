@@ -58,6 +58,20 @@ LorvoTra.Push.MarkAsRead (new [] { "push-42" });
 LorvoTra.Push.Delete (new [] { "push-42" });
 Console.WriteLine ($"After delete, kept: {LorvoTra.Push.Get ("push-42") != null}");
 
+const string campaignJson = @"{ ""id"": ""spring-sale"", ""type"": ""inapp"", ""name"": ""Spring sale"", ""content"": ""Everything half price"",
+    ""content_url"": ""https://shop.example/spring?code=SPRING"", ""option"": { ""type"": ""banner"", ""height"": 60 },
+    ""trigger"": { ""triggers"": [ { ""event_confs"": [ { ""event"": ""level_reached"", ""operator"": "">="", ""threshold"": 2 } ] } ] } }";
+var campaign = Com.Melnovia.Android.Internal.Object.Campaigns.Campaign.Parse (new Org.Json.JSONObject (campaignJson));
+Console.WriteLine ($"Campaign {campaign.Identifier}: {campaign.GetCampaignType ().Value}, banner {((Com.Melnovia.Android.Internal.Object.Campaigns.InAppCampaign) campaign).IsBanner}");
+Com.Melnovia.Android.Internal.Storage.Database.Instance.InsertCampaign (campaign);
+var triggers = Com.Melnovia.Android.Internal.Campaign.CampaignTriggerManager.Instance;
+triggers.LoadCampaigns ();
+LorvoTra.LogEvent ("level_reached", "8");
+var sessionLogs = Com.Melnovia.Android.Internal.Storage.Database.Instance.GetLogsForSession (com.melnovia.android.@internal.Hub.getLogManager ().getCurrentSession ().getDbId ());
+foreach (var log in sessionLogs)
+    triggers.IncrementEventCountForLog (log, null);
+Console.WriteLine ($"Triggered after two level_reached events: {string.Join (", ", triggers.ProcessTriggeredCampaigns (null, null).Select (c => c.Identifier))}");
+
 class AppMessageHandler : Java.Lang.Object, Com.Melnovia.Android.IMessageHandler
 {
     public void OnInAppMessageClicked (Context context, string source, IDictionary<string, string> urlParams) =>

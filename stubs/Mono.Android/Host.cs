@@ -22,6 +22,13 @@ namespace Android.Content
         // The count the launcher shows on the app's icon.
         public int LauncherBadge { get; set; }
 
+        // The display of the stand-in device.
+        public int DisplayWidthDp { get; set; } = 360;
+
+        public int DisplayHeightDp { get; set; } = 640;
+
+        public float Density { get; set; } = 2f;
+
         // The notifications posted, oldest first.
         public IList<Android.Support.V4.App.NotificationCompat.Builder> Notifications { get; } = new List<Android.Support.V4.App.NotificationCompat.Builder> ();
     }
@@ -76,14 +83,41 @@ namespace Android.OS
         void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
     }
 
-    [Register ("android/os/Parcelable$Creator", "", "")]
+    [Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
     public interface IParcelableCreator : IJavaObject
     {
+        [Register ("createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;", "")]
+        Java.Lang.Object CreateFromParcel (Parcel source);
     }
 
+    [Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
+    internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator
+    {
+        public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+        public unsafe Java.Lang.Object CreateFromParcel (Parcel source)
+        {
+            var method = JNIEnv.GetMethodID (JNIEnv.FindClass ("android/os/Parcelable$Creator"), "createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;");
+            return GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, method, new JValue (source)), JniHandleOwnership.TransferLocalRef);
+        }
+    }
+
+    // A parcel holds the values written to it, in order, and reads them back from its data position.
     [Register ("android/os/Parcel", DoNotGenerateAcw = true)]
     public sealed class Parcel : Java.Lang.Object
     {
+        readonly List<string> values = new List<string> ();
+        int position;
+
+        Parcel () { }
+
+        public static Parcel Obtain () => new Parcel ();
+
+        public void WriteString (string value) => values.Add (value);
+
+        public string ReadString () => values [position++];
+
+        public void SetDataPosition (int pos) => position = pos;
     }
 }
 
@@ -92,6 +126,20 @@ namespace Android.Locations
     [Register ("android/location/Location", DoNotGenerateAcw = true)]
     public class Location : Java.Lang.Object
     {
+        public Location (string provider) { }
+
+        public double Latitude { get; set; }
+
+        public double Longitude { get; set; }
+
+        // Metres along the great circle, as Android computes it closely enough for geofences.
+        public float DistanceTo (Location dest)
+        {
+            double Rad (double degrees) => degrees * Math.PI / 180;
+            var a = Math.Pow (Math.Sin (Rad (dest.Latitude - Latitude) / 2), 2)
+                + Math.Cos (Rad (Latitude)) * Math.Cos (Rad (dest.Latitude)) * Math.Pow (Math.Sin (Rad (dest.Longitude - Longitude) / 2), 2);
+            return (float) (2 * 6371008.8 * Math.Asin (Math.Sqrt (a)));
+        }
     }
 }
 
@@ -100,6 +148,10 @@ namespace Android.Views.Animations
     [Register ("android/view/animation/Animation", DoNotGenerateAcw = true)]
     public class Animation : Java.Lang.Object
     {
+        // What the animation does, as the SDK names its animation resources (e.g. "slide_in_top").
+        public Animation (string name) { Name = name; }
+
+        public string Name { get; }
     }
 }
 
@@ -135,6 +187,18 @@ namespace Android.Support.V4.App
                 ContentIntent = intent;
                 return this;
             }
+        }
+    }
+}
+
+namespace android.os
+{
+    // The Java side of android.os.Parcelable, which the SDK stand-in's parcelable classes implement.
+    public static class Parcelable
+    {
+        public interface Creator
+        {
+            object createFromParcel (Android.OS.Parcel source);
         }
     }
 }

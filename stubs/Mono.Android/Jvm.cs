@@ -184,7 +184,7 @@ namespace Android.Runtime
         public static IntPtr StaticFieldId (IntPtr klass, string name, string signature)
         {
             var t = (Type) Deref (klass);
-            MemberInfo field = t.GetField (name, BindingFlags.Public | BindingFlags.Static) is FieldInfo f && Descriptor (f.FieldType) == signature ? f : null;
+            MemberInfo field = t.GetField (name, BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy) is FieldInfo f && Descriptor (f.FieldType) == signature ? f : null;
             return Ref (field ?? throw new MissingFieldException ($"java.lang.NoSuchFieldError: no static field \"L{JavaName (t)};.{name}\" of type {signature}"));
         }
 

@@ -91,6 +91,10 @@ namespace com.melnovia.android.@internal
         public static void saveLastTimeDelay (long time) => state.lastTimeDelay = time;
         public static bool shouldRequest () => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () >= state.lastTimeDelay + state.requestDelay;
 
+        // Device facts, from the stand-in context.
+        public static int [] getDeviceDimensionInDp () => new [] { state.context.DisplayWidthDp, state.context.DisplayHeightDp };
+        public static int fromDp (double dp) => (int) Math.Round (dp * (state.context?.Density ?? 1));
+
         public static bool isCampaignEnabled () => state.campaignEnabled;
         public static void disableCampaigns () => state.campaignEnabled = false;
         public static bool isCampaignPaused () => state.campaignPaused;

@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Locations;
+using Android.OS;
+using Com.Melnovia.Android.Internal.Campaign;
+using Com.Melnovia.Android.Internal.Object.Campaigns;
+using Com.Melnovia.Android.Internal.Object.Campaigns.Option;
+using Com.Melnovia.Android.Internal.Object.Campaigns.Trigger;
+using Com.Melnovia.Android.Internal.Storage;
+using Org.Json;
+using Xunit;
+using Facade = CalriTix.LorvoTra;
+
+namespace LorvoTra.Android.Tests
+{
+    public class CampaignTests : App
+    {
+        public const string InApp = @"{ ""id"": ""welcome"", ""type"": ""inapp"", ""name"": ""Welcome"", ""content"": ""Hello there"", ""delay"": 3,
+            ""start_date"": 1600000000000, ""content_url"": ""https://app.example/welcome?tab=news"", ""zip_url"": ""https://app.example/welcome.zip"",
+            ""option"": { ""type"": ""banner"", ""position"": 1, ""width"": 300, ""height"": 50, ""ratio"": 4, ""padding"": [ 1, 2, 3, 4 ], ""timeout"": 5000 },
+            ""trigger"": { ""boolean_logic"": ""OR"",
+                ""triggers"": [ { ""boolean_logic"": ""AND"", ""event_confs"": [ { ""id"": ""c1"", ""event"": ""purchase"", ""operator"": "">="", ""threshold"": 2 } ] } ],
+                ""unless"": { ""events"": [ ""refund"" ] },
+                ""geofencing_areas"": [ { ""id"": ""shop"", ""latitude"": 59.9139, ""longitude"": 10.7522, ""radius"": 200 } ] } }";
+
+        static Location At (double latitude, double longitude) => new Location ("gps") { Latitude = latitude, Longitude = longitude };
+
+        static string Trigger (string logic, string confs) => $@"{{ ""id"": ""t"", ""type"": ""classic"", ""trigger"": {{ ""triggers"": [ {{ ""boolean_logic"": ""{logic}"", ""event_confs"": [ {confs} ] }} ] }} }}";
+
+        [Fact]
+        public void CampaignsAreParsedToTheClassOfTheirType ()
+        {
+            var campaign = Assert.IsType<InAppCampaign> (Campaign.Parse (new JSONObject (InApp)));
+            Assert.Same (Campaign.CampaignType.InApp, campaign.GetCampaignType ());
+            Assert.Equal (("welcome", "Welcome", "Hello there", 3), (campaign.Identifier, campaign.Name, campaign.Content, campaign.Delay));
+            Assert.Equal (1600000000000, campaign.StartDate.Time);
+            Assert.Null (campaign.EndDate);
+            Assert.True (campaign.HasTrigger && campaign.IsBanner && !campaign.IsNormal && !campaign.IsFullScreen && !campaign.IsEmbedded);
+            Assert.Equal (("https://app.example/welcome?tab=news", "https://app.example/welcome.zip"), (campaign.ContentURL, campaign.ZipURL));
+            Assert.Equal ("c1", campaign.AllTriggerEventConfs.Single ().Identifier);
+
+            var list = Campaign.ParseList (new JSONObject ($@"{{ ""campaigns"": [ {InApp}, {{ ""id"": ""n1"", ""type"": ""localnotification"", ""push"": {{ ""aps"": {{ ""alert"": ""Hi"" }} }} }}, {{ ""id"": ""r1"", ""type"": ""rich"" }} ] }}"));
+            Assert.Equal (new [] { typeof (InAppCampaign), typeof (LocalNotificationCampaign), typeof (Campaign) }, list.Select (c => c.GetType ()));
+            Assert.Equal ("rich", list [2].GetCampaignType ().Value);
+            Assert.Equal (@"{""aps"":{""alert"":""Hi""}}", ((LocalNotificationCampaign) list [1]).PushJsonData);
+            Assert.Equal ("welcome", Assert.Single (InAppCampaign.Filter (list)).Identifier);
+            Assert.IsType<LocalNotificationCampaign> (Campaign.CreateCampaign ("localnotification", "n2", new JSONObject ("{}")));
+            Assert.Equal ("x", InAppCampaign.Parse ("x", new JSONObject (InApp)).Identifier);
+        }
+
+        [Fact]
+        public void DisplayOptionsFollowTheirJsonAndTheDevice ()
+        {
+            var option = Campaign.Parse (new JSONObject (InApp)) is InAppCampaign inApp ? inApp.Option : null;
+            Assert.Same (DisplayOption.Type.Banner, option.GetType ());
+            Assert.Equal ((300, 50, 600, 100), (option.WidthInDp, option.HeightInDp, option.WidthInPx, option.HeightInPx));
+            Assert.Equal ((2, 4, 6, 8), (option.PaddingLeftInPx, option.PaddingTopInPx, option.PaddingRightInPx, option.PaddingBottomInPx));
+            Assert.Equal ((1, 5000L, 4d), (option.Position, option.Timeout, option.Ratio));
+            Assert.Equal (("slide_in_bottom", "slide_out_bottom"), (option.GetEntryEffect (Activity).Name, option.GetExitEffect (Activity).Name));
+
+            option.SetSizeHorizontal ();
+            Assert.Equal ((360, 90), (option.WidthInDp, option.HeightInDp));
+            Assert.False (option.HasCloseButton);
+            option.SetHasCloseButton ();
+            Assert.True (option.HasCloseButton);
+
+            var popup = DisplayOption.CreateOption (new JSONObject ("{}"));
+            Assert.Same (DisplayOption.Type.Popup, popup.GetType ());
+            Assert.Same (DisplayOption.Type.Fullscreen, DisplayOption.ParseOption (new JSONObject (@"{ ""type"": ""fullscreen"" }")).GetType ());
+            Assert.Equal ("fade_in", popup.GetEntryEffect (Activity).Name);
+        }
+
+        [Fact]
+        public void OperatorsCompareCountsWithTheThreshold ()
+        {
+            Assert.Same (Operator.GreaterThan, Operator.FromString (">="));
+            Assert.Null (Operator.FromString ("=>"));
+            Assert.Equal (new [] { "==", ">=", "<=", ">", "<" }, Operator.Values ().Select (o => o.Representation));
+
+            bool Reached (string op, int threshold, params string [] events) =>
+                CampaignTriggerEventConf.Parse (new JSONObject ($@"{{ ""event"": ""purchase"", ""operator"": ""{op}"", ""threshold"": {threshold} }}"))
+                    .IsTriggerReached (events.ToList (), 0);
+            Assert.True (Reached ("==", 2, "purchase", "purchase", "open"));
+            Assert.False (Reached ("==", 1, "purchase", "purchase"));
+            Assert.True (Reached (">=", 2, "purchase", "purchase"));
+            Assert.False (Reached (">", 2, "purchase", "purchase"));
+            Assert.True (Reached ("<=", 0));
+            Assert.False (Reached ("<", 1, "purchase"));
+
+            var launches = CampaignTriggerEventConf.Parse (new JSONObject (@"{ ""event"": ""app_launch_count"", ""operator"": "">"", ""threshold"": 3 }"));
+            Assert.True (launches.IsAppLaunchCount);
+            Assert.False (launches.IsTriggerReached (new List<string> (), 3));
+            Assert.True (launches.IsTriggerReached (new List<string> (), 4));
+        }
+
+        [Fact]
+        public void TriggersCombineTheirEventConfsByTheirBooleanLogic ()
+        {
+            const string confs = @"{ ""event"": ""open"" }, { ""event"": ""purchase"" }";
+            var and = CampaignTrigger.Parse (new JSONObject (@$"{{ ""boolean_logic"": ""AND"", ""event_confs"": [ {confs} ] }}"));
+            var or = CampaignTrigger.Parse (new JSONObject (@$"{{ ""boolean_logic"": ""OR"", ""event_confs"": [ {confs} ] }}"));
+            Assert.False (and.IsTriggered (new List<string> { "open" }, 0));
+            Assert.True (and.IsTriggered (new List<string> { "open", "purchase" }, 0));
+            Assert.True (or.IsTriggered (new List<string> { "open" }, 0));
+            Assert.False (or.IsTriggered (new List<string> { "close" }, 0));
+            Assert.False (new CampaignTrigger ().IsTriggered (new List<string> { "open" }, 0));
+            Assert.True (CampaignTrigger.Parse (new JSONObject (@"{ ""event_confs"": [ { ""event"": ""app_launch_count"" } ] }")).HasOnlyAppLaunchCount);
+        }
+
+        [Fact]
+        public void CampaignsTriggerWithinTheirDatesAndAreas ()
+        {
+            var campaign = Campaign.Parse (new JSONObject (Trigger ("AND", @"{ ""event"": ""location_in_area"" }").Replace (@"""triggers""",
+                @"""geofencing_areas"": [ { ""id"": ""shop"", ""latitude"": 59.9139, ""longitude"": 10.7522, ""radius"": 200 } ], ""triggers""")));
+            Assert.Equal (new [] { "shop" }, campaign.GetMatchingGeofencingAreas (At (59.9140, 10.7525), null));
+            Assert.Empty (campaign.GetMatchingGeofencingAreas (At (60.39, 5.32), null));
+            Assert.True (campaign.ShouldTrigger (At (59.9140, 10.7525), null, 0));
+            Assert.False (campaign.ShouldTrigger (At (60.39, 5.32), null, 0));
+
+            var now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
+            var dated = Campaign.Parse (new JSONObject (Trigger ("AND", @"{ ""event"": ""open"" }")));
+            Assert.True (dated.ShouldTrigger (null, "open", 0));
+            dated.StartDate = new Java.Util.Date (now + 60_000);
+            Assert.False (dated.ShouldTrigger (null, "open", 0));
+            dated.StartDate = new Java.Util.Date (now - 60_000);
+            dated.EndDate = new Java.Util.Date (now - 1_000);
+            Assert.True (dated.ShouldCancel ());
+            Assert.False (dated.ShouldTrigger (null, "open", 0));
+            dated.EndDate = null;
+            dated.Canceled = true;
+            Assert.True (dated.ShouldCancel ());
+        }
+
+        [Fact]
+        public void TheTriggerManagerCountsLoggedEventsAndProcessesCampaigns ()
+        {
+            Database.Instance.InsertCampaign (Campaign.Parse (new JSONObject (InApp)));
+            var manager = CampaignTriggerManager.Instance;
+            manager.LoadCampaigns ();
+            Assert.Single (manager.CampaignTriggerEventConfList);
+            Assert.Single (manager.CampaignTriggerUnlessEventList);
+            Assert.Single (manager.AllGeofencingAreas);
+
+            Facade.LogEvent ("purchase");
+            Facade.LogEvent ("purchase");
+            foreach (var log in SessionLogs ())
+                manager.IncrementEventCountForLog (log, null);
+            Assert.Equal (2, manager.CampaignTriggerEventConfList.Single ().Count);
+
+            Assert.Equal ("welcome", Assert.Single (manager.ProcessTriggeredCampaigns (null, null)).Identifier);
+            Assert.True (Database.Instance.GetCampaign ("welcome").Triggered);
+            Assert.Empty (manager.ProcessTriggeredCampaigns (null, null));
+            Assert.Empty (manager.ProcessCanceledCampaigns ());
+
+            Facade.LogEvent ("refund");
+            manager.TrigUnlessEventForLog (SessionLogs ().Last (), null);
+            Assert.Equal ("welcome", Assert.Single (manager.ProcessCanceledCampaigns ()).Identifier);
+            Assert.True (Database.Instance.GetCampaign ("welcome").Canceled);
+        }
+
+        static IList<Com.Melnovia.Android.Internal.Object.Log> SessionLogs () =>
+            Database.Instance.GetLogsForSession (com.melnovia.android.@internal.Hub.getLogManager ().getCurrentSession ().getDbId ());
+
+        [Fact]
+        public void ParcelsGiveBackEqualObjects ()
+        {
+            var campaign = (InAppCampaign) Campaign.Parse (new JSONObject (InApp));
+            campaign.Viewed = true;
+            var option = campaign.Option;
+
+            T RoundTrip<T> (IParcelable value, IParcelableCreator creator)
+            {
+                var parcel = Parcel.Obtain ();
+                value.WriteToParcel (parcel, ParcelableWriteFlags.None);
+                parcel.SetDataPosition (0);
+                return (T) (object) creator.CreateFromParcel (parcel);
+            }
+
+            var copy = RoundTrip<InAppCampaign> (campaign, InAppCampaign.Creator);
+            Assert.Equal (campaign, copy);
+            Assert.True (copy.Viewed);
+            Assert.NotEqual (campaign, RoundTrip<Campaign> (Campaign.Parse (new JSONObject (@"{ ""id"": ""other"" }")), Campaign.Creator));
+            Assert.Equal (option, RoundTrip<DisplayOption> (option, DisplayOption.Creator));
+        }
+    }
+}
