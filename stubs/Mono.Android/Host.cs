@@ -22,6 +22,27 @@ namespace Android.Content
         // The count the launcher shows on the app's icon.
         public int LauncherBadge { get; set; }
 
+        // Facts of the app (its manifest and package) and of the stand-in device.
+        public string ApplicationName { get; set; } = "Example";
+
+        public string VersionName { get; set; } = "1.0";
+
+        public int VersionCode { get; set; } = 1;
+
+        public bool Debuggable { get; set; }
+
+        public string DeviceModel { get; set; } = "Pixel";
+
+        public string Language { get; set; } = "en";
+
+        // MCC and MNC of the SIM's operator, as TelephonyManager.getNetworkOperator gives them.
+        public string NetworkOperator { get; set; } = "24201";
+
+        public bool GooglePlayServicesAvailable { get; set; } = true;
+
+        // What the SDK showed: dialogs, banners, web views, oldest first.
+        public IList<Android.App.Dialog> Shown { get; } = new List<Android.App.Dialog> ();
+
         // The display of the stand-in device.
         public int DisplayWidthDp { get; set; } = 360;
 
@@ -58,6 +79,31 @@ namespace Android.App
     [Register ("android/app/Activity", DoNotGenerateAcw = true)]
     public class Activity : Android.Content.Context
     {
+    }
+
+    // Something the SDK showed on a context: a dialog, a banner or a web view, with the buttons or links that can be
+    // pressed on it.
+    public sealed class Dialog
+    {
+        readonly IDictionary<string, Action> buttons;
+
+        public Dialog (string kind, string title, string text, IDictionary<string, Action> buttons)
+        {
+            Kind = kind;
+            Title = title;
+            Text = text;
+            this.buttons = buttons;
+        }
+
+        public string Kind { get; }
+
+        public string Title { get; }
+
+        public string Text { get; }
+
+        public ICollection<string> Buttons => buttons.Keys;
+
+        public void Press (string button) => buttons [button] ();
     }
 
     [Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
@@ -249,4 +295,33 @@ namespace Org.Json
 // Namespaces that the binding's files name in using lines.
 namespace Java.IO { static class Namespace { } }
 namespace Java.Util.Concurrent { static class Namespace { } }
-namespace Java.Interop { static class Namespace { } }
+namespace Java.Interop
+{
+    // Stand-in for Xamarin's Java.Interop.EventHelper: a C# event of a binding shares one listener implementor,
+    // set on the Java object with the first handler and taken off it with the last.
+    public static class EventHelper
+    {
+        public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+            where TImplementor : Java.Lang.Object, TInterface
+        {
+            if (!(implementor?.Target is TImplementor current)) {
+                current = creator ();
+                implementor = new WeakReference (current, true);
+                setListener (current);
+            }
+            add (current);
+        }
+
+        public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+            where TImplementor : Java.Lang.Object, TInterface
+        {
+            if (!(implementor?.Target is TImplementor current))
+                return;
+            remove (current);
+            if (empty (current)) {
+                unsetListener (current);
+                implementor = null;
+            }
+        }
+    }
+}

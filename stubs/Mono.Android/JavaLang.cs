@@ -36,6 +36,8 @@ namespace Java.Lang
         public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
             GetObject<T> (handle, transfer);
 
+        public static implicit operator Object (string value) => value == null ? null : new Object (Jvm.Ref (value), JniHandleOwnership.TransferLocalRef);
+
         public void Dispose () => Dispose (true);
 
         protected virtual void Dispose (bool disposing) { }

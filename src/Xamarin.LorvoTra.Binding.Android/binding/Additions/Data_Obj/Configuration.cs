@@ -1002,6 +1002,28 @@ namespace Com.Melnovia.Android.Internal
 			return (Configuration[])JNIEnv.GetArray(JNIEnv.CallStaticObjectMethod(class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof(Configuration));
 		}
 
+		WeakReference weak_implementor_AddListener;
+
+		public event EventHandler<ConfigurationChangeEventArgs> ConfigurationChange
+		{
+			add
+			{
+				EventHelper.AddEventHandler<IConfigurationChangeListener, IConfigurationChangeListenerImplementor>(
+						ref weak_implementor_AddListener,
+						__CreateIConfigurationChangeListenerImplementor,
+						AddListener,
+						__h => __h.Handler += value);
+			}
+			remove
+			{
+				EventHelper.RemoveEventHandler<IConfigurationChangeListener, IConfigurationChangeListenerImplementor>(
+						ref weak_implementor_AddListener,
+						IConfigurationChangeListenerImplementor.__IsEmpty,
+						RemoveListener,
+						__h => __h.Handler -= value);
+			}
+		}
+
 		IConfigurationChangeListenerImplementor __CreateIConfigurationChangeListenerImplementor()
 		{
 			return new IConfigurationChangeListenerImplementor(this);

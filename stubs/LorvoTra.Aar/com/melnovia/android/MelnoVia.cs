@@ -2,6 +2,8 @@
 // is started, the entry points that need it throw MelnoViaException.
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text.Json.Nodes;
 using Android.App;
 using Android.Content;
@@ -11,6 +13,7 @@ using com.melnovia.android.@internal.attribute;
 using com.melnovia.android.@internal.badge;
 using com.melnovia.android.@internal.inbox;
 using com.melnovia.android.@internal.@object;
+using com.melnovia.android.@internal.@object.campaigns;
 using com.melnovia.android.@internal.storage;
 
 namespace com.melnovia.android
@@ -150,6 +153,54 @@ namespace com.melnovia.android
             else
                 handler?.onPushMessageClicked (context, push.getCustomParams ());
         }
+
+        public static void sendLogAuthorization (string title, string focusView, string negativeButton, string positiveButton, Activity activity) =>
+            Configuration.sendLogAuthorization (title, focusView, negativeButton, positiveButton, activity);
+
+        public static void sendLocationAuthorization (string permission, string focusView, string yesButton, string noButton, Activity activity) =>
+            Configuration.sendLocationAuthorization (permission, focusView, yesButton, noButton, activity);
+
+        public static void sendLocationAuthorization (Context context) =>
+            Configuration.ask (context, "May we use your location?", null, "Yes", "No", Configuration.setCollectLocationLogsAuthorization);
+
+        public static void pushAuthorization (string permission, string focusView, string positiveButton, string negativeButton, Activity activity) =>
+            Configuration.pushAuthorization (permission, focusView, positiveButton, negativeButton, activity);
+
+        // The current in-app campaign, shown with its content.
+        public static void showBanner (Activity activity)
+        {
+            var campaign = Configuration.getCurrentCampaign ();
+            if (campaign != null)
+                showBanner (activity, campaign, campaign.getContent ());
+        }
+
+        // Unless campaign display is paused, the banner shows the message and links to the campaign's content; it
+        // is kept in the in-app inbox and the campaign counts as viewed. Pressing the link tells the app's handler.
+        public static void showBanner (Activity activity, InAppCampaign campaign, string formatedMessage)
+        {
+            requireInit ();
+            if (Configuration.isCampaignPaused ())
+                return;
+            var link = campaign.getContentURL ();
+            var buttons = new Dictionary<string, System.Action> { ["close"] = () => { } };
+            if (link != null)
+                buttons [link] = () => Hub.getMessageHandler ()?.onInAppMessageClicked (activity, link, QueryParameters (link));
+            activity.Shown.Add (new Dialog ("banner", campaign.getName (), formatedMessage, buttons));
+            Configuration.setCurrentCampaign (campaign);
+            Database.getInstance ().markCampaignAsViewed (campaign);
+            if (Configuration.shouldSaveMessageInApp ())
+                Database.getInstance ().save (campaign.createFollowMessage (), FollowMessage.TYPE_IN_APP);
+        }
+
+        static Dictionary<string, string> QueryParameters (string url)
+        {
+            var query = new Uri (url).Query.TrimStart ('?');
+            return query.Split ('&', StringSplitOptions.RemoveEmptyEntries).Select (p => p.Split ('=', 2))
+                .ToDictionary (p => Uri.UnescapeDataString (p [0]), p => p.Length > 1 ? Uri.UnescapeDataString (p [1]) : "");
+        }
+
+        public static void launchFaWebView (Context context, string url) =>
+            context.Shown.Add (new Dialog ("webview", null, url, new Dictionary<string, System.Action> { ["close"] = () => { } }));
 
         public static void logEvent (string section) => log (section, null, false);
         public static void logEvent (string section, string customParams) => log (section, customParams, false);

@@ -76,6 +76,19 @@ namespace com.melnovia.android.@internal
 
         public static bool canCollectLogs () => state.collectLogs;
         public static bool canCollectLocationLogs () => state.collectLogs && state.collectLocationLogs;
+        // The consent dialogs: the button pressed sets the authorization.
+        public static void sendLogAuthorization (string title, string focusView, string negativeButton, string positiveButton, Activity activity) =>
+            ask (activity, title, focusView, positiveButton, negativeButton, setCollectLogsAuthorization);
+
+        public static void sendLocationAuthorization (string permission, string focusView, string yesButton, string noButton, Activity activity) =>
+            ask (activity, permission, focusView, yesButton, noButton, setCollectLocationLogsAuthorization);
+
+        public static void pushAuthorization (string permission, string focusView, string positiveButton, string negativeButton, Activity activity) =>
+            ask (activity, permission, focusView, positiveButton, negativeButton, setPushAuthorization);
+
+        internal static void ask (Context context, string title, string text, string yes, string no, Action<bool> answer) =>
+            context.Shown.Add (new Dialog ("dialog", title, text, new Dictionary<string, Action> { [yes] = () => answer (true), [no] = () => answer (false) }));
+
         public static bool getPushAuthorization () => state.push;
         public static void setPushAuthorization (bool value) => state.push = value;
 
@@ -91,7 +104,31 @@ namespace com.melnovia.android.@internal
         public static void saveLastTimeDelay (long time) => state.lastTimeDelay = time;
         public static bool shouldRequest () => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () >= state.lastTimeDelay + state.requestDelay;
 
-        // Device facts, from the stand-in context.
+        // App and device facts, from the stand-in context.
+        public static string getApplicationName (Context context) => context.ApplicationName;
+        public static string getBundleId () => state.context.PackageName;
+        public static string getBundleVersionName () => state.context.VersionName;
+        public static int getBuildNumber () => state.context.VersionCode;
+        public static bool isApplicationInDebug () => state.context.Debuggable;
+        public static string getDeviceModel () => state.context.DeviceModel;
+        public static string getDeviceDensity () => state.context.Density.ToString (System.Globalization.CultureInfo.InvariantCulture);
+        public static string getLang () => state.context.Language;
+        public static string getMcc () => state.context.NetworkOperator.Substring (0, 3);
+        public static string getMnc () => state.context.NetworkOperator.Substring (3);
+        public static string getInterfaceIdiom () => Math.Min (state.context.DisplayWidthDp, state.context.DisplayHeightDp) >= 600 ? "tablet" : "phone";
+        public static bool isWearable () => Math.Max (state.context.DisplayWidthDp, state.context.DisplayHeightDp) < 320;
+        public static bool isJailbroken () => false;
+        public static string getDeviceType () => "android";
+        public static string getOs () => "Android";
+        public static string getSdkPlatform () => state.platform == Platform.CORDOVA ? "cordova" : "android";
+        public static string getSdkVersion () => "5.1.0";
+        public static string getInAppAPIVersion () => "1";
+        public static int getRequestRetryCount () => 3;
+        public static int getRequestTimeout () => 30000;
+        // Minutes east of UTC.
+        public static int getTimezone () => (int) TimeZoneInfo.Local.GetUtcOffset (DateTime.UtcNow).TotalMinutes;
+        public static string getDomain () => UrlManager.getInstance ().getDomain ();
+        public static string getEnvironment () => UrlManager.getInstance ().getEnvironment ();
         public static int [] getDeviceDimensionInDp () => new [] { state.context.DisplayWidthDp, state.context.DisplayHeightDp };
         public static int fromDp (double dp) => (int) Math.Round (dp * (state.context?.Density ?? 1));
 

@@ -43,6 +43,7 @@ namespace com.melnovia.android.@internal
         {
             state.context = context;
             Configuration.init (context);
+            UrlManager.init (context);
             Configuration.saveGcmSenderId (gcmSenderId);
             Configuration.incrementAppLaunchCount ();
             state.isInit = true;
@@ -85,6 +86,7 @@ namespace com.melnovia.android.@internal
         {
             state = new State ();
             Configuration.reset ();
+            UrlManager.init (null);
             Database.reset ();
         }
     }
