@@ -72,6 +72,20 @@ foreach (var log in sessionLogs)
     triggers.IncrementEventCountForLog (log, null);
 Console.WriteLine ($"Triggered after two level_reached events: {string.Join (", ", triggers.ProcessTriggeredCampaigns (null, null).Select (c => c.Identifier))}");
 
+var springSale = (Com.Melnovia.Android.Internal.Object.Campaigns.InAppCampaign) campaign;
+LorvoTra.InApp.PauseCampaignDisplay ();
+Com.Melnovia.Android.MelnoVia.ShowBanner (activity, springSale, "Spring sale: everything half price");
+Console.WriteLine ($"Campaign display paused: {Com.Melnovia.Android.Internal.Configuration.IsCampaignPaused}, banners shown: {activity.Shown.Count}");
+LorvoTra.InApp.ResumeCampaignDisplay ();
+Com.Melnovia.Android.MelnoVia.ShowBanner (activity, springSale, "Spring sale: everything half price");
+var banner = activity.Shown [activity.Shown.Count - 1];
+Console.WriteLine ($"Banner shown: {banner.Title} / {banner.Text}, links: {string.Join (", ", banner.Buttons)}");
+banner.Press ("https://shop.example/spring?code=SPRING");
+Console.WriteLine ($"Kept in the in-app inbox: {LorvoTra.InApp.Get ("spring-sale") != null}");
+LorvoTra.InApp.MarkAsRead ("spring-sale");
+LorvoTra.InApp.Delete ("spring-sale");
+Console.WriteLine ($"After delete, kept: {LorvoTra.InApp.Get ("spring-sale") != null}");
+
 class AppMessageHandler : Java.Lang.Object, Com.Melnovia.Android.IMessageHandler
 {
     public void OnInAppMessageClicked (Context context, string source, IDictionary<string, string> urlParams) =>
