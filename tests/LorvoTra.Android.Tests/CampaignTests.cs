@@ -95,6 +95,30 @@ namespace LorvoTra.Android.Tests
         }
 
         [Fact]
+        public void TriggerConfsAreParsedWithTheirTriggersAreasAndUnlessEvents ()
+        {
+            var conf = CampaignTriggerConf.Parse (new JSONObject (@"{ ""every_time"": true, ""boolean_logic"": ""AND"",
+                ""triggers"": [ { ""event_confs"": [ { ""id"": ""c1"", ""event"": ""location_in_area"", ""operator"": ""=="", ""threshold"": 3 } ] }, { } ],
+                ""unless"": { ""boolean_logic"": ""AND"", ""events"": [ ""refund"", ""complaint"" ] },
+                ""geofencing_areas"": [ { ""id"": ""shop"", ""latitude"": 1, ""longitude"": 2, ""radius"": 3 } ] }"));
+            Assert.True (conf.EveryTime);
+            Assert.Equal ("AND", conf.BooleanLogic.ToString ());
+            Assert.Equal (2, conf.CampaignTriggers.Count);
+            Assert.Single (conf.GeofencingAreas);
+            Assert.Single (conf.AllGeofences);
+            Assert.NotNull (conf.LocationInAreaEvent);
+            Assert.Equal (2, conf.UnlessEvent.Events.Count);
+            Assert.Equal ("AND", conf.UnlessEvent.BooleanLogic.ToString ());
+
+            var eventConf = conf.CampaignTriggers [0].EventConfs.Single ();
+            Assert.Equal (("c1", 3), (eventConf.Identifier, eventConf.Threshold));
+            Assert.Same (Operator.Equal, eventConf.Operator);
+            Assert.Equal (2, CampaignTrigger.ParseList (new JSONArray (@"[ {}, {} ]")).Count);
+            Assert.Equal (2, CampaignTriggerEventConf.ParseList (new JSONArray (@"[ { ""event"": ""a"" }, { ""event"": ""b"" } ]")).Count);
+            Assert.Equal ("OR", CampaignTriggerUnlessEvent.Parse (new JSONObject (@"{ ""events"": [ ""x"" ] }")).BooleanLogic.ToString ());
+        }
+
+        [Fact]
         public void TriggersCombineTheirEventConfsByTheirBooleanLogic ()
         {
             const string confs = @"{ ""event"": ""open"" }, { ""event"": ""purchase"" }";
