@@ -378,7 +378,7 @@ namespace Android.Runtime
         public ManagedException (Exception inner) : base (inner.Message, inner) { }
     }
 
-    public class JavaCallableWrapper : DispatchProxy
+    class JavaCallableWrapper : DispatchProxy
     {
         internal IJavaObject Peer;
 
