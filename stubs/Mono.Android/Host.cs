@@ -40,6 +40,8 @@ namespace Android.Content
 
         public bool GooglePlayServicesAvailable { get; set; } = true;
 
+        public bool Rooted { get; set; }
+
         // What the SDK showed: dialogs, banners, web views, oldest first.
         public IList<Android.App.Dialog> Shown { get; } = new List<Android.App.Dialog> ();
 

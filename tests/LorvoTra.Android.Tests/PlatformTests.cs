@@ -77,9 +77,10 @@ namespace LorvoTra.Android.Tests
             Assert.Equal (("com.example.app", "1.0", 1, false), (Configuration.BundleId, Configuration.BundleVersionName, Configuration.BuildNumber, Configuration.IsApplicationInDebug));
             Assert.Equal (("Example", "2", 20), (Configuration.GetApplicationName (Activity), Configuration.DeviceDensity, Configuration.FromDp (10)));
             Assert.Equal (new [] { 360, 640 }, Configuration.GetDeviceDimensionInDp ());
-            Assert.Equal ("phone", Configuration.InterfaceIdiom);
+            Assert.Equal (("phone", false, false), (Configuration.InterfaceIdiom, Configuration.IsJailbroken, Configuration.IsWearable));
             Activity.DisplayWidthDp = 800;
-            Assert.Equal ("tablet", Configuration.InterfaceIdiom);
+            Activity.Rooted = true;
+            Assert.Equal (("tablet", true), (Configuration.InterfaceIdiom, Configuration.IsJailbroken));
         }
 
         [Fact]

@@ -117,7 +117,7 @@ namespace com.melnovia.android.@internal
         public static string getMnc () => state.context.NetworkOperator.Substring (3);
         public static string getInterfaceIdiom () => Math.Min (state.context.DisplayWidthDp, state.context.DisplayHeightDp) >= 600 ? "tablet" : "phone";
         public static bool isWearable () => Math.Max (state.context.DisplayWidthDp, state.context.DisplayHeightDp) < 320;
-        public static bool isJailbroken () => false;
+        public static bool isJailbroken () => state.context.Rooted;
         public static string getDeviceType () => "android";
         public static string getOs () => "Android";
         public static string getSdkPlatform () => state.platform == Platform.CORDOVA ? "cordova" : "android";

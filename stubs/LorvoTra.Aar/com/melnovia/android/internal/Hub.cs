@@ -88,6 +88,7 @@ namespace com.melnovia.android.@internal
             Configuration.reset ();
             UrlManager.init (null);
             Database.reset ();
+            CampaignTriggerManager.reset ();
         }
     }
 }

@@ -12,12 +12,14 @@ namespace com.melnovia.android.@internal.campaign
 {
     public class CampaignTriggerManager
     {
-        static readonly CampaignTriggerManager instance = new CampaignTriggerManager ();
+        static CampaignTriggerManager instance = new CampaignTriggerManager ();
 
         List<Campaign> campaigns = new List<Campaign> ();
         int appLaunchCount;
 
         public static CampaignTriggerManager getInstance () => instance;
+
+        internal static void reset () => instance = new CampaignTriggerManager ();
 
         public void loadCampaigns () => campaigns = Database.getInstance ().getCurrentCampaigns ();
 
