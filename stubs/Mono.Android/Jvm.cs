@@ -219,8 +219,6 @@ namespace Android.Runtime
             if (t == typeof (int)) return v.i;
             if (t == typeof (long)) return v.j;
             if (t == typeof (double)) return v.d;
-            if (t == typeof (float)) return v.f;
-            if (t == typeof (short)) return v.s;
             return Adapt (Deref (v.l), t);
         }
 

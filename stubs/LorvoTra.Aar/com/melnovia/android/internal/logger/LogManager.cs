@@ -14,7 +14,7 @@ namespace com.melnovia.android.@internal.logger
 
         public void startSession ()
         {
-            current = new Session (Configuration.getUserId ());
+            current = new Session ();
             Database.getInstance ().insertSession (current);
         }
 

@@ -1,9 +1,9 @@
 // Stand-in for the SDK's com.melnovia.android.internal.object.PushData (see README.md): a push sent by the SDK's
 // servers. The payload, a JSON object:
 //   { "aps":   { "title": "…", "alert": "the message", "badge_delta": 1, "sound": "default", "category": "…" },
-//     "FA":    { "i": "push id", "u": "url opened when pressed", "s": "section", "d": 1 (show in foreground too),
+//     "FA":    { "i": "push id", "u": "url opened when pressed", "d": 1 (show in foreground too),
 //                "attachment": "image url", "dl": "deep link url",
-//                "buttons": [ { "i": "button id", "t": "label", "u": "url" } ] },
+//                "buttons": [ { a button }, … ] },
 //     "other": { "custom": "params" } }
 // A push with no "alert" is silent: it is kept, but no notification is posted.
 using System.Collections;
@@ -18,10 +18,10 @@ namespace com.melnovia.android.@internal.@object
     public class PushData : FollowPushAdapter
     {
         public const string ROOT_KEY = "aps", FA_KEY = "FA", OTHER_KEY = "other", TITLE_KEY = "title", ALERT_KEY = "alert";
-        public const string BADGE_KEY = "badge_delta", SOUND_KEY = "sound", SOUND_DEFAULT_VALUE = "default", CATEGORY_KEY = "category";
-        public const string IDENTIFIER_KEY = "i", URL_KEY = "u", SECTION_KEY = "s", SHOULD_FORCE_DISPLAY_WHEN_FOREGROUND_KEY = "d";
+        public const string BADGE_KEY = "badge_delta", SOUND_KEY = "sound", CATEGORY_KEY = "category";
+        public const string IDENTIFIER_KEY = "i", URL_KEY = "u", SHOULD_FORCE_DISPLAY_WHEN_FOREGROUND_KEY = "d";
 
-        string identifier, title, message, sound, category, attachment, dlURL, url, section;
+        string identifier, title, message, sound, category, attachment, dlURL, url;
         int? badgeDelta;
         bool shouldForceDisplayWhenForeground;
         Dictionary<string, string> customParams = new Dictionary<string, string> ();
@@ -50,7 +50,6 @@ namespace com.melnovia.android.@internal.@object
             var push = new PushData {
                 identifier = (string) fa [IDENTIFIER_KEY],
                 url = (string) fa [URL_KEY],
-                section = (string) fa [SECTION_KEY],
                 shouldForceDisplayWhenForeground = (int?) fa [SHOULD_FORCE_DISPLAY_WHEN_FOREGROUND_KEY] == 1,
                 attachment = (string) fa ["attachment"],
                 dlURL = (string) fa ["dl"],
@@ -62,7 +61,7 @@ namespace com.melnovia.android.@internal.@object
             };
             push.setCustomParams (json [OTHER_KEY] as JsonObject);
             foreach (var button in fa ["buttons"] as JsonArray ?? new JsonArray ())
-                push.buttons.Add (new CampaignButton ((string) button ["i"], (string) button ["t"], (string) button ["u"]));
+                push.buttons.Add (new CampaignButton ());
             return push;
         }
 
@@ -84,32 +83,20 @@ namespace com.melnovia.android.@internal.@object
         public string getDlURL () => dlURL;
         public bool hasUrl () => !string.IsNullOrEmpty (url);
         internal string getUrl () => url;
-        internal string getSection () => section;
         public bool isShouldForceDisplayWhenForeground () => shouldForceDisplayWhenForeground;
         public bool isSilent () => string.IsNullOrEmpty (message);
         public IDictionary getCustomParams () => customParams;
         public List<CampaignButton> getButtons () => buttons;
 
-        public FollowMessage createFollowMessage () => new FollowMessage (identifier, title, message, url, customParams);
+        public FollowMessage createFollowMessage () => new FollowMessage (identifier);
     }
 }
 
 namespace com.melnovia.android.@internal.@object.campaigns.content
 {
-    // A button of a push or a campaign: what it says and the url it opens.
+    // A button of a push or a campaign.
     public class CampaignButton
     {
-        readonly string id, title, url;
-
-        public CampaignButton (string id, string title, string url)
-        {
-            this.id = id;
-            this.title = title;
-            this.url = url;
-        }
-
-        public string getId () => id;
-        public string getTitle () => title;
-        public string getUrl () => url;
+        public CampaignButton () { }
     }
 }

@@ -5,17 +5,12 @@ namespace com.melnovia.android.@internal.@object
     {
         long dbId;
         string sessionId;
-        string userId;
         bool closed;
-
-        public Session (string userId) { this.userId = userId; }
 
         public long getDbId () => dbId;
         public void setDbId (long id) => dbId = id;
         public string getSessionId () => sessionId;
         public void setSessionId (string id) => sessionId = id;
-        public string getUserId () => userId;
-        public void setUserId (string id) => userId = id;
         public bool isClosed () => closed;
         public void setClosed (bool value) => closed = value;
     }

@@ -140,7 +140,7 @@ namespace com.melnovia.android.@internal.@object.campaigns
 
         static long Now => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 
-        public virtual FollowMessage createFollowMessage () => new FollowMessage (identifier, name, content, null, null);
+        public FollowMessage createFollowMessage () => new FollowMessage (identifier);
 
         public sealed class CampaignType : java.lang.Enum
         {
@@ -204,8 +204,6 @@ namespace com.melnovia.android.@internal.@object.campaigns
         public bool isEmbedded () => option.getType () == DisplayOption.Type.EMBEDDED;
         public bool isFullScreen () => option.getType () == DisplayOption.Type.FULLSCREEN;
         public bool isNormal () => option.getType () == DisplayOption.Type.POPUP;
-
-        public override FollowMessage createFollowMessage () => new FollowMessage (identifier, name, content, contentURL, null);
     }
 
     public class LocalNotificationCampaign : Campaign

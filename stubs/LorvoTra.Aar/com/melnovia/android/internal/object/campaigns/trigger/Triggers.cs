@@ -59,14 +59,11 @@ namespace com.melnovia.android.@internal.@object.campaigns.trigger
         public const string LOCATION_IN_AREA = "location_in_area";
 
         readonly string name;
-        long databaseId;
         bool triggered;
 
         public CampaignTriggerEvent (string name) { this.name = name; }
 
         public string getName () => name;
-        public long getDatabaseId () => databaseId;
-        public void setDatabaseId (long value) => databaseId = value;
         public bool isTriggered () => triggered;
         public void setTriggered (bool value) => triggered = value;
     }
