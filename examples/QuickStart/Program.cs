@@ -1,10 +1,10 @@
 // The library's short example: a console program playing the app on the stand-in Android host.
 using System;
 using System.Collections.Generic;
-using Android.Content;
-using Android.Support.V4.App;
 using System.Linq;
 using Android.App;
+using Android.Content;
+using Android.Support.V4.App;
 using LorvoTra = CalriTix.LorvoTra;
 
 var activity = new Activity ();
@@ -19,7 +19,7 @@ Console.WriteLine ($"Device id: {LorvoTra.GetDeviceId ()}");
 
 LorvoTra.LogEvent ("opened_app");
 LorvoTra.LogEvent ("level_reached", "7");
-LorvoTra.LogError ("payment_failed", new System.Collections.Generic.Dictionary<string, string> { ["reason"] = "card declined" });
+LorvoTra.LogError ("payment_failed", new Dictionary<string, string> { ["reason"] = "card declined" });
 foreach (var log in com.melnovia.android.@internal.storage.Database.getInstance ().getLogsForSession (com.melnovia.android.@internal.Hub.getLogManager ().getCurrentSession ().getDbId ()))
     Console.WriteLine ($"Logged in this session: {log}");
 
