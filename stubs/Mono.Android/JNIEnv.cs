@@ -110,19 +110,11 @@ namespace Android.Runtime
         public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] args) { fixed (JValue* p = args) return (long) Jvm.Invoke (jobject, jmethod, p); }
         public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* args) => (long) Jvm.Invoke (jobject, jmethod, args);
         public static unsafe long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] args) { fixed (JValue* p = args) return (long) Jvm.Invoke (jobject, jmethod, p); }
-        public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* args) => (long) Jvm.Invoke (IntPtr.Zero, jmethod, args);
-        public static unsafe long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue [] args) { fixed (JValue* p = args) return (long) Jvm.Invoke (IntPtr.Zero, jmethod, p); }
-        public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* args) => (double) Jvm.Invoke (jobject, jmethod, args);
         public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue [] args) { fixed (JValue* p = args) return (double) Jvm.Invoke (jobject, jmethod, p); }
-        public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* args) => (double) Jvm.Invoke (jobject, jmethod, args);
         public static unsafe double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] args) { fixed (JValue* p = args) return (double) Jvm.Invoke (jobject, jmethod, p); }
         public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* args) => (double) Jvm.Invoke (IntPtr.Zero, jmethod, args);
-        public static unsafe double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue [] args) { fixed (JValue* p = args) return (double) Jvm.Invoke (IntPtr.Zero, jmethod, p); }
-        public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* args) => (float) Jvm.Invoke (jobject, jmethod, args);
         public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] args) { fixed (JValue* p = args) return (float) Jvm.Invoke (jobject, jmethod, p); }
-        public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* args) => (float) Jvm.Invoke (jobject, jmethod, args);
         public static unsafe float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] args) { fixed (JValue* p = args) return (float) Jvm.Invoke (jobject, jmethod, p); }
-        public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* args) => (float) Jvm.Invoke (IntPtr.Zero, jmethod, args);
         public static unsafe float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue [] args) { fixed (JValue* p = args) return (float) Jvm.Invoke (IntPtr.Zero, jmethod, p); }
     }
 }

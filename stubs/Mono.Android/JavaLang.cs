@@ -123,8 +123,6 @@ namespace java.lang
 
         public string name () => Constants (GetType ()).First (f => f.GetValue (null) == this).Name;
 
-        public int ordinal () => Array.IndexOf (Values<Enum> (GetType ()), this);
-
         public override string ToString () => name ();
 
         protected static T [] Values<T> (Type type) where T : Enum => Constants (type).Select (f => (T) f.GetValue (null)).ToArray ();

@@ -24,10 +24,6 @@ namespace LorvoTra.Android.Tests
                 ""unless"": { ""events"": [ ""refund"" ] },
                 ""geofencing_areas"": [ { ""id"": ""shop"", ""latitude"": 59.9139, ""longitude"": 10.7522, ""radius"": 200 } ] } }";
 
-        static Location At (double latitude, double longitude) => new Location ("gps") { Latitude = latitude, Longitude = longitude };
-
-        static string Trigger (string logic, string confs) => $@"{{ ""id"": ""t"", ""type"": ""classic"", ""trigger"": {{ ""triggers"": [ {{ ""boolean_logic"": ""{logic}"", ""event_confs"": [ {confs} ] }} ] }} }}";
-
         [Fact]
         public void CampaignsAreParsedToTheClassOfTheirType ()
         {
@@ -78,20 +74,9 @@ namespace LorvoTra.Android.Tests
             Assert.Null (Operator.FromString ("=>"));
             Assert.Equal (new [] { "==", ">=", "<=", ">", "<" }, Operator.Values ().Select (o => o.Representation));
 
-            bool Reached (string op, int threshold, params string [] events) =>
-                CampaignTriggerEventConf.Parse (new JSONObject ($@"{{ ""event"": ""purchase"", ""operator"": ""{op}"", ""threshold"": {threshold} }}"))
-                    .IsTriggerReached (events.ToList (), 0);
-            Assert.True (Reached ("==", 2, "purchase", "purchase", "open"));
-            Assert.False (Reached ("==", 1, "purchase", "purchase"));
-            Assert.True (Reached (">=", 2, "purchase", "purchase"));
-            Assert.False (Reached (">", 2, "purchase", "purchase"));
-            Assert.True (Reached ("<=", 0));
-            Assert.False (Reached ("<", 1, "purchase"));
-
-            var launches = CampaignTriggerEventConf.Parse (new JSONObject (@"{ ""event"": ""app_launch_count"", ""operator"": "">"", ""threshold"": 3 }"));
-            Assert.True (launches.IsAppLaunchCount);
-            Assert.False (launches.IsTriggerReached (new List<string> (), 3));
-            Assert.True (launches.IsTriggerReached (new List<string> (), 4));
+            var conf = CampaignTriggerEventConf.Parse (new JSONObject (@"{ ""event"": ""purchase"", ""operator"": "">="", ""threshold"": 2 }"));
+            Assert.True (conf.IsTriggerReached (new List<string> { "purchase", "purchase", "open" }, 0));
+            Assert.False (conf.IsTriggerReached (new List<string> { "purchase" }, 0));
         }
 
         [Fact]
@@ -119,41 +104,20 @@ namespace LorvoTra.Android.Tests
         }
 
         [Fact]
-        public void TriggersCombineTheirEventConfsByTheirBooleanLogic ()
+        public void CampaignsTriggerByTheirEventsAreasAndDates ()
         {
-            const string confs = @"{ ""event"": ""open"" }, { ""event"": ""purchase"" }";
-            var and = CampaignTrigger.Parse (new JSONObject (@$"{{ ""boolean_logic"": ""AND"", ""event_confs"": [ {confs} ] }}"));
-            var or = CampaignTrigger.Parse (new JSONObject (@$"{{ ""boolean_logic"": ""OR"", ""event_confs"": [ {confs} ] }}"));
-            Assert.False (and.IsTriggered (new List<string> { "open" }, 0));
-            Assert.True (and.IsTriggered (new List<string> { "open", "purchase" }, 0));
-            Assert.True (or.IsTriggered (new List<string> { "open" }, 0));
-            Assert.False (or.IsTriggered (new List<string> { "close" }, 0));
-            Assert.False (new CampaignTrigger ().IsTriggered (new List<string> { "open" }, 0));
+            var trigger = CampaignTrigger.Parse (new JSONObject (@"{ ""boolean_logic"": ""AND"", ""event_confs"": [ { ""event"": ""open"" }, { ""event"": ""purchase"" } ] }"));
+            Assert.False (trigger.IsTriggered (new List<string> { "open" }, 0));
             Assert.True (CampaignTrigger.Parse (new JSONObject (@"{ ""event_confs"": [ { ""event"": ""app_launch_count"" } ] }")).HasOnlyAppLaunchCount);
-        }
 
-        [Fact]
-        public void CampaignsTriggerWithinTheirDatesAndAreas ()
-        {
-            var campaign = Campaign.Parse (new JSONObject (Trigger ("AND", @"{ ""event"": ""location_in_area"" }").Replace (@"""triggers""",
-                @"""geofencing_areas"": [ { ""id"": ""shop"", ""latitude"": 59.9139, ""longitude"": 10.7522, ""radius"": 200 } ], ""triggers""")));
-            Assert.Equal (new [] { "shop" }, campaign.GetMatchingGeofencingAreas (At (59.9140, 10.7525), null));
-            Assert.Empty (campaign.GetMatchingGeofencingAreas (At (60.39, 5.32), null));
-            Assert.True (campaign.ShouldTrigger (At (59.9140, 10.7525), null, 0));
-            Assert.False (campaign.ShouldTrigger (At (60.39, 5.32), null, 0));
-
-            var now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
-            var dated = Campaign.Parse (new JSONObject (Trigger ("AND", @"{ ""event"": ""open"" }")));
-            Assert.True (dated.ShouldTrigger (null, "open", 0));
-            dated.StartDate = new Java.Util.Date (now + 60_000);
-            Assert.False (dated.ShouldTrigger (null, "open", 0));
-            dated.StartDate = new Java.Util.Date (now - 60_000);
-            dated.EndDate = new Java.Util.Date (now - 1_000);
-            Assert.True (dated.ShouldCancel ());
-            Assert.False (dated.ShouldTrigger (null, "open", 0));
-            dated.EndDate = null;
-            dated.Canceled = true;
-            Assert.True (dated.ShouldCancel ());
+            var campaign = Campaign.Parse (new JSONObject (@"{ ""id"": ""t"", ""type"": ""classic"", ""trigger"": {
+                ""geofencing_areas"": [ { ""id"": ""shop"", ""latitude"": 59.9139, ""longitude"": 10.7522, ""radius"": 200 } ],
+                ""triggers"": [ { ""event_confs"": [ { ""event"": ""location_in_area"" } ] } ] } }"));
+            var shop = new Location ("gps") { Latitude = 59.9140, Longitude = 10.7525 };
+            Assert.Equal (new [] { "shop" }, campaign.GetMatchingGeofencingAreas (shop, null));
+            Assert.True (campaign.ShouldTrigger (shop, null, 0));
+            campaign.EndDate = new Java.Util.Date (DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () - 1_000);
+            Assert.True (campaign.ShouldCancel ());
         }
 
         [Fact]

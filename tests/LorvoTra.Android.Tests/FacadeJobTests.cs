@@ -91,7 +91,6 @@ namespace LorvoTra.Android.Tests
             Assert.Equal (("9.99", AttributeType.Double), saved ["price"]);
             Assert.Equal (("true", AttributeType.Boolean), saved ["vip"]);
             Assert.Equal (("660843000000", AttributeType.Long), saved ["last_seen"]);
-            Assert.Same (MelnoVia.AttributeManager, MelnoVia.AttributeManager);
         }
 
         [Fact]

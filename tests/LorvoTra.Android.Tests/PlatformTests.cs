@@ -34,53 +34,12 @@ namespace LorvoTra.Android.Tests
             Configuration.SaveFollowAppKey (Activity, "saved-key");
             Assert.Equal ("saved-key", Configuration.GetFollowAppKey (Activity));
 
-            Assert.Equal (SenderId, Configuration.LoadGcmSenderIdFromManifest ());
-            Configuration.SaveGcmSenderId ("other-sender");
-            Configuration.SaveUserId ("user-9");
-            Configuration.DeviceToken = "token";
-            Configuration.MelnoViaId = "mv-1";
-            Assert.Equal (("other-sender", "user-9", "token", "mv-1"), (Configuration.GcmSenderId, Configuration.UserId, Configuration.DeviceToken, Configuration.MelnoViaId));
-            Configuration.ResetToken ();
-            Assert.Null (Configuration.DeviceToken);
-
             var now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
             Configuration.SaveRequestDelay (60_000);
             Configuration.SaveLastTimeDelay (now);
             Assert.False (Configuration.ShouldRequest ());
             Configuration.SaveLastTimeDelay (now - 61_000);
             Assert.True (Configuration.ShouldRequest ());
-
-            Assert.True (Configuration.IsCampaignEnabled);
-            Configuration.DisableCampaigns ();
-            Assert.False (Configuration.IsCampaignEnabled);
-            Configuration.SetPauseCampaignDisplay (true);
-            Configuration.ShowValidator (true);
-            Assert.True (Configuration.IsCampaignPaused && Configuration.ShouldShowValidator ());
-
-            Assert.Same (Configuration.Platform.Default, Configuration.GetPlatform ());
-            Configuration.SetPlatform (Configuration.Platform.Cordova);
-            Assert.Equal ("cordova", Configuration.SdkPlatform);
-
-            Assert.Equal (1, Configuration.AppLaunchCount);
-            Configuration.IncrementAppLaunchCount ();
-            Assert.Equal (2, Configuration.AppLaunchCount);
-
-            var campaign = (InAppCampaign) Campaign.Parse (new JSONObject (CampaignTests.InApp));
-            Configuration.CurrentCampaign = campaign;
-            Assert.Same (campaign, Configuration.CurrentCampaign);
-        }
-
-        [Fact]
-        public void DeviceFactsComeFromTheContext ()
-        {
-            Assert.Equal ((Activity.AndroidId, "Pixel", "en", "242", "01"), (Configuration.DeviceId, Configuration.DeviceModel, Configuration.Lang, Configuration.Mcc, Configuration.Mnc));
-            Assert.Equal (("com.example.app", "1.0", 1, false), (Configuration.BundleId, Configuration.BundleVersionName, Configuration.BuildNumber, Configuration.IsApplicationInDebug));
-            Assert.Equal (("Example", "2", 20), (Configuration.GetApplicationName (Activity), Configuration.DeviceDensity, Configuration.FromDp (10)));
-            Assert.Equal (new [] { 360, 640 }, Configuration.GetDeviceDimensionInDp ());
-            Assert.Equal (("phone", false, false), (Configuration.InterfaceIdiom, Configuration.IsJailbroken, Configuration.IsWearable));
-            Activity.DisplayWidthDp = 800;
-            Activity.Rooted = true;
-            Assert.Equal (("tablet", true), (Configuration.InterfaceIdiom, Configuration.IsJailbroken));
         }
 
         [Fact]

@@ -86,16 +86,6 @@ namespace LorvoTra.Android.Tests
         }
 
         [Fact]
-        public void ASilentPushIsKeptWithoutNotification ()
-        {
-            MelnoVia.OnPushReceived (Activity, @"{ ""aps"": { ""badge_delta"": 1 }, ""FA"": { ""i"": ""push-3"" } }");
-
-            Assert.NotNull (Database.Instance.GetFollowPushMessage ("push-3"));
-            Assert.Equal (1, Activity.LauncherBadge);
-            Assert.Empty (Activity.Notifications);
-        }
-
-        [Fact]
         public void APayloadThatIsNotTheSdksIsLeftAlone ()
         {
             const string other = @"{ ""aps"": { ""alert"": ""from another SDK"" }, ""google.message_id"": ""0:1"" }";

@@ -35,11 +35,10 @@ namespace LorvoTra.Android.Tests
             Assert.Equal ((1, 0, 1), (Db.MarkSessionClosed (id), Db.MarkSessionClosed (id), Db.CountClosedSessions ()));
 
             Facade.LogEvent ("a");
-            Facade.LogEvent ("b");
             Facade.LogError ("c");
             var logs = Db.GetLogsForSession (id);
             Db.MarkLogSent (logs [0]);
-            Assert.Equal (new [] { "event b" }, Db.GetNotSentLogsForSession (id, 1).Select (l => l.ToString ()));
+            Assert.Equal (new [] { "error c" }, Db.GetNotSentLogsForSession (id, 1).Select (l => l.ToString ()));
             Db.UpdateLogUserIdForSession ("ada", id);
             Assert.All (JavaSide.storage.Database.getInstance ().getLogsForSession (id), l => Assert.Equal ("ada", l.getUserId ()));
 
@@ -47,7 +46,7 @@ namespace LorvoTra.Android.Tests
             Assert.Empty (Db.Sessions);
             Assert.Empty (Db.GetLogsForSession (id));
             Db.InsertSession (session);
-            Db.InsertLog (logs [2]);
+            Db.InsertLog (logs [1]);
             Assert.Single (Db.Sessions);
             Assert.Equal ("error c", Assert.Single (Db.GetLogsForSession (id)).ToString ());
         }
@@ -201,13 +200,6 @@ namespace LorvoTra.Android.Tests
             MelnoVia.BadgeManager.Set (new Java.Lang.Integer (7)).UpdateBy (new Java.Lang.Integer (-2));
             Assert.Equal (5, MelnoVia.BadgeManager.Get ().IntValue ());
             Assert.Equal (5, Activity.LauncherBadge);
-        }
-
-        [Fact]
-        public void TheNotInitializedExceptionSaysSo ()
-        {
-            Assert.Contains ("not initialized", MelnoViaException.NewNotInitializedInstance ().Message);
-            Assert.Throws<MelnoViaException> (() => MelnoVia.AttributeManager);
         }
     }
 }

@@ -5,14 +5,7 @@ using me.leolin.shortcutbadger;
 
 namespace com.melnovia.android.@internal.badge
 {
-    public interface BadgeAPI
-    {
-        int? get ();
-        BadgeManager set (int? value);
-        BadgeManager updateBy (int? value);
-    }
-
-    public class BadgeManager : BadgeAPI
+    public class BadgeManager
     {
         int count;
 
@@ -46,17 +39,9 @@ namespace com.melnovia.android.@internal.badge
 
 namespace me.leolin.shortcutbadger
 {
-    public interface Badger
-    {
-        void executeBadge (Context context, ComponentName componentName, int badgeCount);
-        System.Collections.Generic.List<string> getSupportLaunchers ();
-    }
-
     // Tells the launcher stand-in the count to show on the app's icon.
-    public class DefaultBadger : Badger
+    public class DefaultBadger
     {
         public void executeBadge (Context context, ComponentName componentName, int badgeCount) => context.LauncherBadge = badgeCount;
-
-        public System.Collections.Generic.List<string> getSupportLaunchers () => new System.Collections.Generic.List<string> { "launcher stand-in" };
     }
 }
