@@ -34,7 +34,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns.Trigger
 			if (GetType () != typeof (CampaignTriggerEventConf)) {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"),
-						JniHandleOwnership.TransferGlobalRef);
+						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				return;
 			}
@@ -43,7 +43,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns.Trigger
 				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 			SetHandle (
 					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
-					JniHandleOwnership.TransferGlobalRef);
+					JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		}
 		static Delegate cb_getCount;

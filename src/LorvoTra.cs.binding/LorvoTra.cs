@@ -257,7 +257,7 @@ namespace CalriTix
                 if (value == null)
                     Com.Lorvotra.LorvoTra.UserAttributes.Clear(key);
                 else
-                    Com.Lorvotra.LorvoTra.UserAttributes.SetDate(key, new Date((value.Value.Ticks - UnixEpochTicks) / TimeSpan.TicksPerMillisecond));
+                    Com.Lorvotra.LorvoTra.UserAttributes.SetDate(key, new Date((value.Value.ToUniversalTime().Ticks - UnixEpochTicks) / TimeSpan.TicksPerMillisecond));
             }
             
             public static void Clear(string key)

@@ -94,6 +94,21 @@ namespace LorvoTra.Android.Tests
         }
 
         [Fact]
+        public void ALocalDateTimeIsSavedAsTheSameInstant ()
+        {
+            var zone = Environment.GetEnvironmentVariable ("TZ");
+            Environment.SetEnvironmentVariable ("TZ", "Asia/Tokyo");
+            TimeZoneInfo.ClearCachedData ();
+            try {
+                Facade.UserAttributes.SetDateTime ("last_seen", new DateTime (1990, 12, 11, 0, 30, 0, DateTimeKind.Local));
+                Assert.Equal ("660843000000", Saved ["last_seen"].Value);
+            } finally {
+                Environment.SetEnvironmentVariable ("TZ", zone);
+                TimeZoneInfo.ClearCachedData ();
+            }
+        }
+
+        [Fact]
         public void NullOrClearClearsAKeyAndAnEmptyKeyIsIgnored ()
         {
             Facade.UserAttributes.SetString ("city", "Oslo");
