@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using Android.Content;
 using Com.Lorvotra;
 using Com.Melnovia.Android.Internal.Badge;
-using Java.IO;
 using Java.Lang;
 using Java.Util;
-using Java.Util.Concurrent;
 using Boolean = Java.Lang.Boolean;
 using Double = Java.Lang.Double;
 using Integer = Java.Lang.Integer;
@@ -131,7 +129,7 @@ namespace CalriTix
 
         public static class UserAttributes
         {
-            private static readonly long UnixEpochTicks = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).Ticks;
+            private static readonly long UnixEpochTicks = DateTime.UnixEpoch.Ticks;
 
             public static void SetFirstName(string firstName)
             {
@@ -213,7 +211,7 @@ namespace CalriTix
                 if (value == null)
                     Com.Lorvotra.LorvoTra.UserAttributes.Clear(key);
                 else
-                    Com.Lorvotra.LorvoTra.UserAttributes.SetNumber(key, new Double((double)(decimal)value));
+                    Com.Lorvotra.LorvoTra.UserAttributes.SetNumber(key, new Double((double)value));
             }
             
             public static void SetString(string key, string value)

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Com.Melnovia.Android.Internal.Object.Campaigns.Trigger

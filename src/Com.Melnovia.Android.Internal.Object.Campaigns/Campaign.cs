@@ -370,7 +370,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 				if (id_setEndDate_Ljava_util_Date_ == IntPtr.Zero)
 					id_setEndDate_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "setEndDate", "(Ljava/util/Date;)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue ((IJavaObject) value);
+				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType) {
 					JNIEnv.CallVoidMethod (Handle, id_setEndDate_Ljava_util_Date_, __args);
 					return;
@@ -614,7 +614,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 				if (id_setStartDate_Ljava_util_Date_ == IntPtr.Zero)
 					id_setStartDate_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "setStartDate", "(Ljava/util/Date;)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue ((IJavaObject) value);
+				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType) {
 					JNIEnv.CallVoidMethod (Handle, id_setStartDate_Ljava_util_Date_, __args);
 					return;
@@ -668,7 +668,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 				if (id_setTriggerConf_Lcom_melnovia_android_internal_object_campaigns_trigger_CampaignTriggerConf_ == IntPtr.Zero)
 					id_setTriggerConf_Lcom_melnovia_android_internal_object_campaigns_trigger_CampaignTriggerConf_ = JNIEnv.GetMethodID (class_ref, "setTriggerConf", "(Lcom/melnovia/android/internal/object/campaigns/trigger/CampaignTriggerConf;)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue ((IJavaObject) value);
+				__args [0] = new JValue (value);
 				if (GetType () == ThresholdType) {
 					JNIEnv.CallVoidMethod (Handle, id_setTriggerConf_Lcom_melnovia_android_internal_object_campaigns_trigger_CampaignTriggerConf_, __args);
 					return;
@@ -795,7 +795,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
-				__args [2] = new JValue ((IJavaObject) p2);
+				__args [2] = new JValue (p2);
 				return Java.Lang.Object.GetObject<Campaign> (JNIEnv.CallStaticObjectMethod (class_ref, id_createCampaign_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -903,7 +903,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			try {
 				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue ((IJavaObject) p0);
+				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				IList<string> __ret;
 				if (GetType () == ThresholdType)
@@ -923,7 +923,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 			if (id_parse_Lorg_json_JSONObject_ == IntPtr.Zero)
 				id_parse_Lorg_json_JSONObject_ = JNIEnv.GetStaticMethodID (class_ref, "parse", "(Lorg/json/JSONObject;)Lcom/melnovia/android/internal/object/campaigns/Campaign;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue ((IJavaObject) p0);
+			__args [0] = new JValue (p0);
 			return Java.Lang.Object.GetObject<Campaign> (JNIEnv.CallStaticObjectMethod (class_ref, id_parse_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -934,7 +934,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 			if (id_parseList_Lorg_json_JSONObject_ == IntPtr.Zero)
 				id_parseList_Lorg_json_JSONObject_ = JNIEnv.GetStaticMethodID (class_ref, "parseList", "(Lorg/json/JSONObject;)Ljava/util/List;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue ((IJavaObject) p0);
+			__args [0] = new JValue (p0);
 			return JavaList<Campaign>.FromJniHandle (JNIEnv.CallStaticObjectMethod (class_ref, id_parseList_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
@@ -988,7 +988,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			try {
 				JValue* __args = stackalloc JValue [3];
-				__args [0] = new JValue ((IJavaObject) p0);
+				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
 				bool __ret;
@@ -1025,7 +1025,7 @@ namespace Com.Melnovia.Android.Internal.Object.Campaigns {
 			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
 				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue ((IJavaObject) p0);
+			__args [0] = new JValue (p0);
 			__args [1] = new JValue ((int) p1);
 			if (GetType () == ThresholdType) {
 				JNIEnv.CallVoidMethod (Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);

@@ -7,16 +7,16 @@ namespace Com.Melnovia.Android.Internal {
 	public partial class UrlManager : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='UrlManager']/field[@name='KEY_DOMAIN']"
 		[Register("KEY_DOMAIN")]
-		public const string KeyDomain = (string) ((string)"com.melnovia.prefs.key_domain");
+		public const string KeyDomain = "com.melnovia.prefs.key_domain";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='UrlManager']/field[@name='KEY_ENVIRONMENT']"
 		[Register("KEY_ENVIRONMENT")]
-		public const string KeyEnvironment = (string) ((string)"com.melnovia.prefs.key_environment");
+		public const string KeyEnvironment = "com.melnovia.prefs.key_environment";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='UrlManager']/field[@name='KEY_PROTOCOL']"
 		[Register("KEY_PROTOCOL")]
-		public const string KeyProtocol = (string) ((string)"com.melnovia.prefs.key_protocol");
+		public const string KeyProtocol = "com.melnovia.prefs.key_protocol";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.melnovia.android.internal']/class[@name='UrlManager']/field[@name='KEY_REDIRECTION_TOKEN']"
 		[Register("KEY_REDIRECTION_TOKEN")]
-		public const string KeyRedirectionToken = (string) ((string)"com.melnovia.prefs.key_redirection_token");
+		public const string KeyRedirectionToken = "com.melnovia.prefs.key_redirection_token";
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

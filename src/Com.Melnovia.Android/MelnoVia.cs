@@ -253,7 +253,7 @@ namespace Com.Melnovia.Android {
         [Register("init", "(Landroid/content/Context;)V", "")]
         public static void Init(Context context) {
             IntPtr method = StaticMethodId(ref id_init_Context, "init", "(Landroid/content/Context;)V");
-            JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue((IJavaObject)context));
+            JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue(context));
         }
 
         [Register("init", "(Landroid/content/Context;Ljava/lang/String;)V", "")]
@@ -261,7 +261,7 @@ namespace Com.Melnovia.Android {
             IntPtr method = StaticMethodId(ref id_init_Context_String, "init", "(Landroid/content/Context;Ljava/lang/String;)V");
             IntPtr senderId = JNIEnv.NewString(gcmSenderId);
             try {
-                JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue((IJavaObject)context), new JValue(senderId));
+                JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue(context), new JValue(senderId));
             } finally {
                 JNIEnv.DeleteLocalRef(senderId);
             }
@@ -270,7 +270,7 @@ namespace Com.Melnovia.Android {
         [Register("initIfNecessary", "(Landroid/content/Context;)V", "")]
         public static void InitIfNecessary(Context context) {
             IntPtr method = StaticMethodId(ref id_initIfNecessary, "initIfNecessary", "(Landroid/content/Context;)V");
-            JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue((IJavaObject)context));
+            JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue(context));
         }
 
         [Register("isLorvoTraPush", "(Ljava/lang/String;)Z", "")]
@@ -300,7 +300,7 @@ namespace Com.Melnovia.Android {
             IntPtr method = StaticMethodId(ref id_launchFaWebView, "launchFaWebView", "(Landroid/content/Context;Ljava/lang/String;)V");
             IntPtr urlRef = JNIEnv.NewString(url);
             try {
-                JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue((IJavaObject)context), new JValue(urlRef));
+                JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue(context), new JValue(urlRef));
             } finally {
                 JNIEnv.DeleteLocalRef(urlRef);
             }
@@ -385,7 +385,7 @@ namespace Com.Melnovia.Android {
             IntPtr method = StaticMethodId(ref id_onPushReceived_Context_String, "onPushReceived", "(Landroid/content/Context;Ljava/lang/String;)V");
             IntPtr dataRef = JNIEnv.NewString(data);
             try {
-                JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue((IJavaObject)context), new JValue(dataRef));
+                JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue(context), new JValue(dataRef));
             } finally {
                 JNIEnv.DeleteLocalRef(dataRef);
             }
@@ -397,7 +397,7 @@ namespace Com.Melnovia.Android {
             IntPtr dataRef = JNIEnv.NewString(data);
             IntPtr paramsRef = JNIEnv.NewString(customParams);
             try {
-                JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue((IJavaObject)context), new JValue(dataRef), new JValue(paramsRef));
+                JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue(context), new JValue(dataRef), new JValue(paramsRef));
             } finally {
                 JNIEnv.DeleteLocalRef(dataRef);
                 JNIEnv.DeleteLocalRef(paramsRef);
@@ -423,7 +423,7 @@ namespace Com.Melnovia.Android {
                     new JValue(focusViewRef),
                     new JValue(positiveRef),
                     new JValue(negativeRef),
-                    new JValue((IJavaObject)activity));
+                    new JValue(activity));
             } finally {
                 JNIEnv.DeleteLocalRef(permissionRef);
                 JNIEnv.DeleteLocalRef(focusViewRef);
@@ -448,7 +448,7 @@ namespace Com.Melnovia.Android {
         [Register("sendLocationAuthorization", "(Landroid/content/Context;)V", "")]
         public static void SendLocationAuthorization(Context context) {
             IntPtr method = StaticMethodId(ref id_sendLocationAuthorization_Context, "sendLocationAuthorization", "(Landroid/content/Context;)V");
-            JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue((IJavaObject)context));
+            JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue(context));
         }
 
         [Register("sendLocationAuthorization", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Landroid/app/Activity;)V", "")]
@@ -464,7 +464,7 @@ namespace Com.Melnovia.Android {
                     new JValue(focusViewRef),
                     new JValue(yesRef),
                     new JValue(noRef),
-                    new JValue((IJavaObject)activity));
+                    new JValue(activity));
             } finally {
                 JNIEnv.DeleteLocalRef(permissionRef);
                 JNIEnv.DeleteLocalRef(focusViewRef);
@@ -486,7 +486,7 @@ namespace Com.Melnovia.Android {
                     new JValue(focusViewRef),
                     new JValue(negativeRef),
                     new JValue(positiveRef),
-                    new JValue((IJavaObject)activity));
+                    new JValue(activity));
             } finally {
                 JNIEnv.DeleteLocalRef(titleRef);
                 JNIEnv.DeleteLocalRef(focusViewRef);
@@ -504,7 +504,7 @@ namespace Com.Melnovia.Android {
         [Register("setMessageHandler", "(Lcom/melnovia/android/MessageHandler;)V", "")]
         public static void SetMessageHandler(IMessageHandler handler) {
             IntPtr method = StaticMethodId(ref id_setMessageHandler, "setMessageHandler", "(Lcom/melnovia/android/MessageHandler;)V");
-            JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue((IJavaObject)handler));
+            JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue(handler));
         }
 
         [Register("setVerbose", "(Z)V", "")]
@@ -516,7 +516,7 @@ namespace Com.Melnovia.Android {
         [Register("showBanner", "(Landroid/app/Activity;)V", "")]
         public static void ShowBanner(Activity activity) {
             IntPtr method = StaticMethodId(ref id_showBanner_Activity, "showBanner", "(Landroid/app/Activity;)V");
-            JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue((IJavaObject)activity));
+            JNIEnv.CallStaticVoidMethod(class_ref, method, new JValue(activity));
         }
 
         [Register("showBanner", "(Landroid/app/Activity;Lcom/melnovia/android/internal/object/campaigns/InAppCampaign;Ljava/lang/String;)V", "")]
@@ -525,8 +525,8 @@ namespace Com.Melnovia.Android {
             IntPtr messageRef = JNIEnv.NewString(formatedMessage);
             try {
                 JNIEnv.CallStaticVoidMethod(class_ref, method,
-                    new JValue((IJavaObject)activity),
-                    new JValue((IJavaObject)inAppCampaign),
+                    new JValue(activity),
+                    new JValue(inAppCampaign),
                     new JValue(messageRef));
             } finally {
                 JNIEnv.DeleteLocalRef(messageRef);

@@ -294,9 +294,6 @@ namespace Org.Json
     }
 }
 
-// Namespaces that the binding's files name in using lines.
-namespace Java.IO { static class Namespace { } }
-namespace Java.Util.Concurrent { static class Namespace { } }
 namespace Java.Interop
 {
     // Stand-in for Xamarin's Java.Interop.EventHelper: a C# event of a binding shares one listener implementor,
