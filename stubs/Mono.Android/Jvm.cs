@@ -1,4 +1,4 @@
-// Stand-in for the Java VM behind Xamarin.Android's JNIEnv (see shared/DESIGN.md): a handle table of Java-side
+// Stand-in for the Java VM behind Xamarin.Android's JNIEnv (see README.md): a handle table of Java-side
 // objects, class/method/field lookup by JNI name and signature, argument and result conversion, and the peers
 // (C# objects) of Java objects. Java-side classes are C# types with Java names (lowercase namespaces, nested
 // classes for '$'), found in the app's assemblies as Android loads the app's classes; host classes that have no

@@ -220,7 +220,7 @@ namespace com.melnovia.android
         {
             if (details == null)
                 return null;
-            var json = new System.Text.Json.Nodes.JsonObject ();
+            var json = new JsonObject ();
             foreach (DictionaryEntry e in details)
                 json [e.Key.ToString ()] = e.Value?.ToString ();
             return json.ToJsonString ();

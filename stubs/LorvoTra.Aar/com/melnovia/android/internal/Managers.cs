@@ -1,4 +1,4 @@
-// Stand-ins for the SDK's managers that the Hub hands out and that no job of the binding calls into
+// Stand-ins for the SDK's managers that the Hub hands out and that the binding never calls into
 // (see README.md): plain Java-side objects, so that the binding's getters return real objects.
 namespace com.melnovia.android.@internal.campaign
 {

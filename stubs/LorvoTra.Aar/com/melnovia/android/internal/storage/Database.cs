@@ -1,6 +1,5 @@
 // Stand-in for the SDK's com.melnovia.android.internal.storage.Database (see README.md): the SDK's store, kept in
 // memory: sessions, logs, campaigns, user attributes and inbox messages.
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using com.lorvotra;

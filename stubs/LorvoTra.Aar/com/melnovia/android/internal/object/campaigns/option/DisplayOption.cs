@@ -10,7 +10,6 @@ using System.Text.Json.Nodes;
 using Android.Content;
 using Android.OS;
 using Android.Views.Animations;
-using com.melnovia.android.@internal.@object.campaigns;
 
 namespace com.melnovia.android.@internal.@object.campaigns.option
 {
